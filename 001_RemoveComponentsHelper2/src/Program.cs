@@ -1,0 +1,589 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Xml;
+using Microsoft.Win32;
+using System.Security.Principal;
+using System.Diagnostics;
+
+namespace RemoveComponentsHelper2
+{
+    /// <summary>
+    /// Reads component names from work\comps.txt, one per line, and for each loads
+    /// work\components\&lt;name&gt;.xml, then checks the files, folders, registry keys and registry
+    /// values it lists against the mounted image under work\mount and the loaded hives under HKLM.
+    /// </summary>
+    class Program
+    {
+
+        /// <summary>
+        /// Relative path, so the work folder is looked up under the current directory; the writer
+        /// is created when the class is first used and throws if the work folder is missing.
+        /// </summary>
+        private static System.IO.TextWriter logtw = new System.IO.StreamWriter(@"work\RemoveComponenetsLog2.txt");
+
+        /// <summary>
+        /// arch is never read in the code shown.
+        /// </summary>
+        public static string arch="";
+
+        /// <summary>
+        /// Writes to both the console and the log file; the plain logtw.WriteLine calls go to the
+        /// file only.
+        /// </summary>
+        public static void log(string str)
+        {
+            Console.WriteLine(str);
+            logtw.WriteLine(str);
+        }
+
+        public static string getExt(string fileName)
+        {
+            // LastIndexOf returns -1 when there is no dot, so adding one yields 0 and the whole
+            // name comes back as the extension. Example: "a\b.txt" gives "txt"; "a\readme" gives
+            // "a\readme".
+            return fileName.Substring(fileName.LastIndexOf(".") + 1);
+        }
+
+        public static string getFileName(string filePath)
+        {
+            string out_ = "";
+            try
+            {
+                out_ = filePath.Substring(filePath.LastIndexOf("\\") + 1);
+                // Drops everything from the last dot on. With no dot LastIndexOf is -1, Substring
+                // gets a negative length and throws, which lands in the catch and ends the
+                // process. Example: "work\mount\x\*.log" gives "*".
+                out_ = out_.Substring(0, out_.Length - (out_.Length - out_.LastIndexOf(".")));
+            }
+            catch (Exception ex)
+            {
+                log(ex.Message);
+                // The log writer is buffered, so it is closed before exiting; otherwise the lines
+                // written so far may never reach the file.
+                logtw.Close();
+                // Exits with code 0 even though this is an error path, so callers reading the exit
+                // code cannot tell this failure from success.
+                Environment.Exit(0);
+            }
+            return out_;
+        }
+
+
+
+
+
+
+        static void Main(string[] args)
+        {
+
+            try
+            {
+
+                log("Starting");
+
+               
+
+                XmlDocument doc = new XmlDocument();
+                // With no resolver, external DTDs and entities in the component XML are not
+                // fetched.
+                doc.XmlResolver = null;
+
+                string filesxml = "";
+                string dirPath = "";
+                string itemName = "";
+                // Shared across all files, directories and registry keys: -1 means no leading or
+                // trailing star was found, 0 means a leading star (suffix match), 1 means a
+                // trailing star (prefix match). The file and directory branches reset it, but the
+                // registry branch does not, so a key whose star is in the middle keeps the
+                // previous mode.
+                int wildcardMethod = -1;
+
+                StreamReader compsStreamReader = File.OpenText(@"work\comps.txt");
+
+                logtw.WriteLine("Current Directory is: " + Directory.GetCurrentDirectory());
+                logtw.WriteLine("comps.txt exists: " + File.Exists(@"work\comps.txt"));
+
+                while ((itemName = compsStreamReader.ReadLine()) != null)
+                {
+                    log("");
+                    log("===Loading xml from " + itemName + ".xml  ====");
+
+
+                    try
+                    {
+                        // The same XmlDocument is reused; Load replaces its whole content, so
+                        // nodes from the previous component do not carry over.
+                        doc.Load(@"work\components\" + itemName + ".xml");
+
+                        XmlNodeList fileNodes = doc.SelectNodes("/_7Customizer/Componenet/Files/File");
+                        XmlNodeList dirNodes = doc.SelectNodes("/_7Customizer/Componenet/Directories/Directory");
+
+                        
+
+
+                        #region"Files"
+                        log("");
+                        log("STARTED: Verifing files deletion");
+
+                        for (int i = 0; i < fileNodes.Count; i++)
+                        {
+                            // XML paths are relative to the mounted image root, e.g. path
+                            // "Windows\x.dll" checks work\mount\Windows\x.dll.
+                            filesxml = @"work\mount\" + fileNodes[i].Attributes["path"].Value;
+                            string fileMethod = fileNodes[i].Attributes["method"].Value;
+                            logtw.WriteLine("");
+                            logtw.WriteLine("File Path: " + filesxml);
+
+
+
+                            if (fileMethod.ToLower() == "delete")
+                            {
+
+                                #region"Wild card"
+                                if (filesxml.Contains("*"))
+                                {
+                                    logtw.WriteLine("File contains wildcard");
+                                    bool wildcardIsEmpty = false;
+                                    wildcardMethod = -1;
+                                    string wildcard = "";
+                                    string fileDirecotry = "";
+                                    string fileExtension = "";
+                                    string fileName = "";
+
+
+                                    fileExtension = getExt(filesxml);
+                                    fileName = getFileName(filesxml);
+
+                                    // Only a star at the very start or end of the name part is
+                                    // handled. A star anywhere else leaves wildcardMethod at -1
+                                    // and nothing matches, so the pattern is reported as fully
+                                    // deleted.
+                                    if (fileName.StartsWith("*"))
+                                    {
+                                        wildcard = fileName.Substring(1);
+                                        wildcardMethod = 0;
+                                    }
+                                    else if (fileName.EndsWith("*"))
+                                    {
+                                        wildcard = fileName.Substring(0, fileName.Length - 1);
+                                        wildcardMethod = 1;
+                                    }
+                                    logtw.WriteLine("The wildcard is: " + wildcard);
+
+
+
+                                    // Keeps everything before the last backslash. Example:
+                                    // work\mount\Windows\*.log gives work\mount\Windows. GetFiles
+                                    // then throws if that folder is missing, and the outer catch
+                                    // ends the whole run.
+                                    fileDirecotry = filesxml.Substring(0, filesxml.Length - (filesxml.Length - filesxml.LastIndexOf("\\")));
+
+
+                                    string[] files = Directory.GetFiles(fileDirecotry);
+                                    logtw.WriteLine("Searching for files matching the given wildcard");
+                                    foreach (string t in files)
+                                    {
+                                        // The extension comparison ignores case, but the name
+                                        // match below does not, unlike the directory match.
+                                        if (getExt(t).ToLower().Equals(fileExtension.ToLower()))
+                                        {
+
+                                            if (wildcardMethod == 0)
+                                            {
+
+                                                if (getFileName(t).EndsWith(wildcard))
+                                                {
+                                                    // Despite the name, true means at least one matching
+                                                    // file still exists.
+                                                    wildcardIsEmpty = true;
+                                                    logtw.WriteLine("File still exists : " + t);
+                                                }
+                                            }
+                                            else if (wildcardMethod == 1)
+                                            {
+                                                if (getFileName(t).StartsWith(wildcard))
+                                                {
+                                                    wildcardIsEmpty = true;
+                                                    logtw.WriteLine("File still exists: " + t);
+                                                }
+
+
+                                            }
+                                        }
+
+                                    }
+                                    if (!wildcardIsEmpty)
+                                    {
+                                        logtw.WriteLine("All files matching the wildcard have been deleted: " + wildcard);
+                                    }
+                                }
+
+                                #endregion
+
+                                #region"No Wild card"
+                                else
+                                {
+                                    logtw.WriteLine("File name does not contain wildcard");
+                                    if (File.Exists(filesxml))
+                                    {
+                                        logtw.WriteLine("File still exists: " + filesxml);
+                                    }
+                                    else
+                                    {
+                                        logtw.WriteLine("File has been deleted: " + filesxml);
+                                    }
+
+                                }
+                                #endregion
+
+                            }
+                            #region"delete line"
+                            else if (fileMethod.ToLower() == "deleteline")
+                            {
+                                // deleteline edits one named file and cannot take a pattern.
+                                if (filesxml.Contains("*"))
+                                {
+                                    logtw.WriteLine("Error: The file contains a wild card");
+                                    continue;
+                                }
+                                else if (File.Exists(@"work\mount\" + fileNodes[i].Attributes["path"].Value))
+                                {
+
+                                    try
+                                    {
+
+
+                                        string line;
+                                        // Every line containing this text, compared case
+                                        // sensitively, is dropped from the file.
+                                        string toSearch = fileNodes[i].Attributes["string"].Value;
+                                        StreamReader file = File.OpenText(@"work\mount\" + fileNodes[i].Attributes["path"].Value);
+                                        line = "";
+                                        string out_ = "";
+                                        while ((line = file.ReadLine()) != null)
+                                        {
+
+
+                                            if (line.Contains(toSearch))
+                                            {
+                                                continue; ;
+                                            }
+                                            // All kept lines are rejoined with CRLF, so a file
+                                            // with LF endings comes back as CRLF and always ends
+                                            // with a line break.
+                                            out_ += line + "\r\n";
+                                        }
+
+                                        // The reader must be closed before the same file is opened
+                                        // for writing, or the write fails because the file is
+                                        // still in use.
+                                        file.Close();
+
+                                        // StreamWriter writes UTF-8 without a byte-order mark, so
+                                        // a file in another encoding is rewritten in UTF-8.
+                                        TextWriter tw1 = new StreamWriter(@"work\mount\" + fileNodes[i].Attributes["path"].Value);
+                                        tw1.Write(out_);
+                                        tw1.Close();
+                                    }
+                                    catch (Exception)
+                                    {
+                                        logtw.WriteLine("Unexpected Error: check your log");
+                                    }
+                                }
+
+                                #endregion
+                            }
+                        }
+                        log("");
+                        log("FINSHED: Verifing files deletion");
+
+                        #endregion
+                        #region"Directories"
+
+                        log("");
+                        log("STARTED: Verifing directories deletion");
+
+                        for (int i = 0; i < dirNodes.Count; i++)
+                        {
+                            dirPath = @"work\mount\" + dirNodes[i].Attributes["path"].Value;
+                            log("");
+                            logtw.WriteLine("Directory path: " + dirPath);
+
+                            if (dirPath.Contains("*"))
+                            {
+                                bool wildcardIsEmpty = false;
+                                logtw.WriteLine("Directory has a wildcard");
+                                wildcardMethod = -1;
+                                string fileDirecotry = "";
+                                string dirName = "";
+                                string wildcard = "";
+                                // Example: work\mount\Program Files\Foo* gives name "Foo*" and
+                                // parent work\mount\Program Files. The match below ignores case.
+                                dirName = dirPath.Substring(dirPath.LastIndexOf("\\") + 1);
+                                fileDirecotry = dirPath.Substring(0, dirPath.Length - (dirPath.Length - dirPath.LastIndexOf("\\")));
+
+                                if (dirName.StartsWith("*"))
+                                {
+                                    wildcard = dirName.Substring(1);
+                                    wildcardMethod = 0;
+                                }
+                                else if (dirName.EndsWith("*"))
+                                {
+                                    wildcard = dirName.Substring(0, dirName.Length - 1);
+                                    wildcardMethod = 1;
+                                }
+
+
+                                // Throws if the parent folder is missing, which ends the run
+                                // through the outer catch.
+                                string[] dirs = Directory.GetDirectories(fileDirecotry);
+                                logtw.WriteLine("Directory wildcard is: " + wildcard);
+                                logtw.WriteLine("Searching directories matching the wildcard");
+                                foreach (string t in dirs)
+                                {
+                                    if (wildcardMethod == 0)
+                                    {
+
+                                        if (t.Substring(t.LastIndexOf("\\") + 1).ToLower().EndsWith(wildcard.ToLower()))
+                                        {
+                                            wildcardIsEmpty = true;
+                                            logtw.WriteLine("Directory still exists: " + t);
+                                        }
+                                    }
+                                    else if (wildcardMethod == 1)
+                                    {
+                                        if (t.Substring(t.LastIndexOf("\\") + 1).ToLower().StartsWith(wildcard.ToLower()))
+                                        {
+                                            wildcardIsEmpty = true;
+                                            logtw.WriteLine("Directory still exists: " + t);
+                                        }
+
+
+                                    }
+                                }
+                            }
+                            else
+                            {
+                                logtw.WriteLine("Directory does not contain wildcard");
+                                if (Directory.Exists(dirPath))
+                                {
+                                    logtw.WriteLine("Directory still exists: " + dirPath);
+                                }
+                                else
+                                {
+                                    logtw.WriteLine("Directory has been deleted: " + dirPath);
+                                }
+                            }
+
+                        }
+                        log("");
+                        log("FINSHED: Verifing directories deletion");
+                        #endregion
+                        #region"Registry"
+                        log("");
+                        log("STARTED: Verifing registry deletion");
+
+                        string keyRegistryXml = "";
+                        string regWildcard = "";
+                        string regKeyName = "";
+                        string regKeyPart = "";
+                        // Here false means a wildcard key was being checked and nothing matched
+                        // yet; true means a match was found. Since it is declared once per
+                        // component, a non-wildcard key leaves it unchanged.
+                        bool regIsEmpty = true;
+
+                        log("Reading Registry Keys");
+                        XmlNodeList regKeyNodeList = doc.SelectNodes("/_7Customizer/Componenet/Registry/Keys/Key");
+                        for (int i = 0; i < regKeyNodeList.Count; i++)
+                        {
+                            regKeyPart = regKeyNodeList[i].Attributes["part"].Value;
+                            // Maps the XML hive name to the key where that hive from the image is
+                            // expected to be loaded under HKLM, e.g. "system" becomes
+                            // HKLM\7system. Any other value is used as it stands.
+                            if (regKeyPart.ToLower().Equals("components"))
+                            {
+                                regKeyPart = "7components";
+                            }
+                            else if (regKeyPart.ToLower().Equals("system"))
+                            {
+                                regKeyPart = "7system";
+                            }
+                            else if (regKeyPart.ToLower().Equals("default"))
+                            {
+                                regKeyPart = "7default";
+                            }
+                            else if (regKeyPart.ToLower().Equals("software"))
+                            {
+                                regKeyPart = "7software";
+                            }
+
+                            keyRegistryXml = regKeyNodeList[i].Attributes["path"].Value;
+                            log("");
+                            log("Registry key path: " + keyRegistryXml);
+                            log("Registry part: " + regKeyPart);
+
+
+                            // The parent key path. With no backslash, LastIndexOf is -1 and
+                            // Substring throws, so a top-level key path ends the run through the
+                            // outer catch.
+                            string subPath = keyRegistryXml.Substring(0, keyRegistryXml.Length - (keyRegistryXml.Length - keyRegistryXml.LastIndexOf("\\")));
+
+                            if (keyRegistryXml.Contains("*"))
+                            {
+                                regIsEmpty = false;
+                                log("Registry contains wildcard");
+                                regKeyName = keyRegistryXml.Substring(keyRegistryXml.LastIndexOf("\\") + 1);
+                               
+                                if (regKeyName.StartsWith("*"))
+                                {
+                                    regWildcard = regKeyName.Substring(1);
+                                    wildcardMethod = 0;
+                                }
+                                else if (regKeyName.EndsWith("*"))
+                                {
+                                    regWildcard = regKeyName.Substring(0, regKeyName.Length - 1);
+                                    wildcardMethod = 1;
+                                }
+
+                                // Opened writable, which needs administrator rights; access denied
+                                // throws here, while a missing key returns null and is simply
+                                // skipped.
+                                RegistryKey currentRegKey = Registry.LocalMachine.OpenSubKey(regKeyPart + "\\" + subPath, true);
+                                if (currentRegKey != null)
+                                {
+                                    string[] regKeyNames = currentRegKey.GetSubKeyNames();
+                                    foreach (string t in regKeyNames)
+                                    {
+
+                                        if (wildcardMethod == 0)
+                                        {
+
+                                            if (t.EndsWith(regWildcard))
+                                            {
+                                                regIsEmpty = true;
+                                                // RegistryKey.ToString gives the full key name, such
+                                                // as HKEY_LOCAL_MACHINE\7software\..., so the logged
+                                                // path includes the hive.
+                                                log("Registry key Still exists: " + currentRegKey + "\\" + t);
+                                            }
+                                        }
+                                        else if (wildcardMethod == 1)
+                                        {
+                                            if (t.StartsWith(regWildcard))
+                                            {
+                                                regIsEmpty = true;
+                                                log("Registry key Still exists: " + currentRegKey + "\\" + t);
+                                            }
+
+
+                                        }
+                                    }
+                                }
+                                if (!regIsEmpty)
+                                {
+                                    logtw.WriteLine("All registry keys matching the wildcard have been deleted: " + regWildcard);
+                                }
+
+                            }
+                            else
+                            {
+                                // The key is only checked and never closed, so the handle stays
+                                // open until the process ends.
+                                RegistryKey currentRegKey = Registry.LocalMachine.OpenSubKey(regKeyPart + "\\" + keyRegistryXml, true);
+
+                                if (currentRegKey == null)
+                                {
+                                    log("Registry key deleted: " + regKeyPart + "\\" + keyRegistryXml);
+                                }
+                                else
+                                {
+                                    log("Registry key still exists: " + regKeyPart + "\\" + keyRegistryXml);
+                                }
+                            }
+                        }
+                        log("Reading Registry values");
+                        XmlNodeList regValueNodeList = doc.SelectNodes("/_7Customizer/Componenet/Registry/Values/Value");
+                        log("Number of registry values: " + regValueNodeList.Count);
+                        for (int i = 0; i < regValueNodeList.Count; i++)
+                        {
+                            regKeyPart = regValueNodeList[i].Attributes["part"].Value;
+                            if (regKeyPart.ToLower().Equals("components"))
+                            {
+                                regKeyPart = "7components";
+                            }
+                            else if (regKeyPart.ToLower().Equals("system"))
+                            {
+                                regKeyPart = "7system";
+                            }
+                            else if (regKeyPart.ToLower().Equals("default"))
+                            {
+                                regKeyPart = "7default";
+                            }
+                            else if (regKeyPart.ToLower().Equals("software"))
+                            {
+                                regKeyPart = "7software";
+                            }
+                            keyRegistryXml = regValueNodeList[i].Attributes["path"].Value;
+                            // Despite the variable name, this holds an exact value name with no
+                            // star matching. GetValue returns null when the value is absent.
+                            regWildcard = regValueNodeList[i].Attributes["value"].Value;
+
+                            log("Registry value path" + keyRegistryXml);
+                            log("Registry value " + regWildcard);
+                            log("Registry part" + regKeyPart);
+
+                            RegistryKey currentRegKey = Registry.LocalMachine.OpenSubKey(regKeyPart + "\\" + keyRegistryXml, true);
+
+                            if (currentRegKey != null)
+                            {
+                                if (currentRegKey.GetValue(regWildcard) == null)
+                                {
+                                    log("Registry value deleted: " + keyRegistryXml + "\\" + regWildcard);
+                                }
+                                else
+                                {
+                                    log("Registry value still exists: " + keyRegistryXml + "\\" + regWildcard);
+                                }
+                            }
+                            else
+                            {
+                                log("Registry key does not exist: " + keyRegistryXml);
+                            }
+
+                        }
+                        log("FINISHED: Verifying deleting registry keys and values");
+                        log("");
+                        log("===Finished:" + itemName + ".xml  ====");
+                        log("");
+                        #endregion
+                    }
+                    catch (XmlException xmlEx)
+                    {
+                        // A bad XML file is logged and skipped, and the next component runs. Any
+                        // other error stops the whole run with code 1.
+                        log("There is an error in the xml: " + itemName + ".xml");
+                    }
+                    catch (Exception exc)
+                    {
+                        log("Unexpected error: " + exc.Message);
+                        logtw.Close();
+                        Environment.Exit(1);
+                    }
+
+                }
+                log("");
+                log("Done");
+                logtw.Close();
+            }
+            catch (Exception e)
+            {
+                log("Unexpected Error: Check your log");
+                log(e.StackTrace);
+                logtw.Close();
+                Environment.Exit(1);
+            }
+
+        }
+    }
+}
