@@ -50,7 +50,7 @@ namespace RemoveComponentsHelper2
             string out_ = "";
             try
             {
-                out_ = filePath.Substring(filePath.LastIndexOf("\\") + 1);
+                out_ = filePath.Substring(filePath.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
                 // Drops everything from the last dot on. With no dot LastIndexOf is -1, Substring
                 // gets a negative length and throws, which lands in the catch and ends the
                 // process. Example: "work\mount\x\*.log" gives "*".
@@ -345,7 +345,7 @@ namespace RemoveComponentsHelper2
                                     if (wildcardMethod == 0)
                                     {
 
-                                        if (t.Substring(t.LastIndexOf("\\") + 1).ToLower().EndsWith(wildcard.ToLower()))
+                                        if (t.Substring(t.LastIndexOfAny(new char[] { '\\', '/' }) + 1).ToLower().EndsWith(wildcard.ToLower()))
                                         {
                                             wildcardIsEmpty = true;
                                             logtw.WriteLine("Directory still exists: " + t);
@@ -353,7 +353,7 @@ namespace RemoveComponentsHelper2
                                     }
                                     else if (wildcardMethod == 1)
                                     {
-                                        if (t.Substring(t.LastIndexOf("\\") + 1).ToLower().StartsWith(wildcard.ToLower()))
+                                        if (t.Substring(t.LastIndexOfAny(new char[] { '\\', '/' }) + 1).ToLower().StartsWith(wildcard.ToLower()))
                                         {
                                             wildcardIsEmpty = true;
                                             logtw.WriteLine("Directory still exists: " + t);

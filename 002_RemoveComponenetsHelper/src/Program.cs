@@ -53,7 +53,7 @@ namespace RemoveComponenetsHelper
             String fileName = "";
             try
             {
-                fileName = filePath.Substring(filePath.LastIndexOf("\\") + 1);
+                fileName = filePath.Substring(filePath.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
                 fileName = fileName.Substring(0, fileName.Length - (fileName.Length - fileName.LastIndexOf(".")));
             }
             catch (Exception ex)
@@ -292,7 +292,7 @@ namespace RemoveComponenetsHelper
                                 {
                                     if(pos==0)
                                     {
-                                        if (dir.Substring(dir.LastIndexOf("\\") + 1).ToLower().EndsWith(name.ToLower()))
+                                        if (dir.Substring(dir.LastIndexOfAny(new char[] { '\\', '/' }) + 1).ToLower().EndsWith(name.ToLower()))
                                         {
                                             String target = batchArg(dir);
                                             // /r /d y takes ownership of the whole tree and
@@ -306,7 +306,7 @@ namespace RemoveComponenetsHelper
                                     }
                                     else if(pos==1)
                                     {
-                                        if (dir.Substring(dir.LastIndexOf("\\") + 1).ToLower().StartsWith(name.ToLower()))
+                                        if (dir.Substring(dir.LastIndexOfAny(new char[] { '\\', '/' }) + 1).ToLower().StartsWith(name.ToLower()))
                                         {
                                             String target = batchArg(dir);
                                             script.WriteLine("takeown /f \"" + target + "\" /a /r /d y");

@@ -433,7 +433,7 @@ namespace _7Customizer
                         // For example "work\components\abc.xml" gives "abc". compTreeItemSelected
                         // rebuilds the path from this id, so the file must stay under that name.
                         string comp = compFiles[i].Remove(compFiles[i].LastIndexOf('.'));
-                        comp = comp.Substring(comp.LastIndexOf("\\") + 1);
+                        comp = comp.Substring(comp.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
                         string name = compxmlnode.Attributes["name"].Value;
                         string desc = compxmlnode.SelectSingleNode("./Description").InnerText;
 

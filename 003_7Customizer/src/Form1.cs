@@ -461,15 +461,16 @@ namespace _7Customizer
                 languageToolStripMenuItem.DropDownItems.Add(languageItem);
                 // The "langs" folder is relative to the current directory, and GetFiles is called
                 // again on every pass. Each ".lng" file adds a menu item. Its text is the file
-                // name with ".lng" and the "langs\" prefix removed, so "langs\French.lng" shows as
-                // "French", and the item's name keeps the ".lng" suffix.
+                // name with ".lng" and the folder before either separator removed, so
+                // "langs\French.lng" or "langs/French.lng" shows as "French", and the item's name
+                // keeps the ".lng" suffix.
                 for (int i = 0; i < Directory.GetFiles("langs").Length; i++)
                 {
                     string langFile = Directory.GetFiles("langs")[i];
                     if (langFile.EndsWith(".lng"))
                     {
-                        languageItem = new ToolStripMenuItem(langFile.Replace(".lng", "").Replace("langs\\", ""));
-                        languageItem.Name = langFile.Replace("langs\\", "");
+                        languageItem = new ToolStripMenuItem(langFile.Replace(".lng", "").Substring(langFile.LastIndexOfAny(new char[] { '\\', '/' }) + 1));
+                        languageItem.Name = langFile.Substring(langFile.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
                         languageItem.Click += new EventHandler(language_Click);
                         languageToolStripMenuItem.DropDownItems.Add(languageItem);
                         // languagescount counts only the .lng files found. Form1_Load skips
