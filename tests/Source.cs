@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 
 namespace Tests
 {
@@ -70,6 +71,36 @@ namespace Tests
                 Write(Path.Combine(Packages, "beach.jpg"), "beach");
             }
             Copy(Path.Combine(Pristine, "source"), SourceDir);
+        }
+
+        /// <summary>The three tools, chosen from stubs/ as the user chooses them.</summary>
+        protected void SetTools()
+        {
+            Field<OpenFileDialog>("imagexBrowseDialog").FileName = Path.Combine(Stubs, "imagex.exe");
+            Click("imagexPathBtn");
+            Field<OpenFileDialog>("dismBrowseDialog").FileName = Path.Combine(Stubs, "dism.exe");
+            Click("dismPathBtn");
+            Field<OpenFileDialog>("oscdimgBrowseDialog").FileName = Path.Combine(Stubs, "oscdimg.exe");
+            Click("oscdimgPathBtn");
+        }
+
+        /// <summary>Opens the GUI, sets the tools and picks the test installation source.</summary>
+        protected void ListImages()
+        {
+            MakeSource();
+            Open();
+            SetTools();
+            Field<FolderBrowserDialog>("imageBrowseDialog").SelectedPath = SourceDir;
+            Click("selectImagePathBtn");
+        }
+
+        /// <summary>Lists the images and presses Start on the one at the given row.</summary>
+        protected void Start(int row)
+        {
+            ListImages();
+            ListView list = Field<ListView>("imagesList");
+            list.Items[row].Selected = true;
+            Click("startBtn");
         }
 
         static void Cab(string dir, string cab, params string[] files)
