@@ -87,6 +87,8 @@ namespace Tests
             for (Control c = b.Parent; c != null; c = c.Parent)
                 if (c is TabPage && c.Parent is TabControl) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
             Application.DoEvents();
+            // A click gives the button the focus first, as the mouse does.
+            b.Focus();
             Answering(() => ((Button)b).PerformClick());
         }
 

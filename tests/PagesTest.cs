@@ -82,15 +82,19 @@ namespace Tests
             Field<FolderBrowserDialog>("driverfolderBrowseDialog").SelectedPath = Path.Combine(Packages, "drivers");
             Field<CheckBox>("includeSub").Checked = true;
             Click("adddriverFolderBtn");
+            Field<FolderBrowserDialog>("driverfolderBrowseDialog").SelectedPath = Path.Combine(Packages, "drivers", "sub");
+            Field<CheckBox>("includeSub").Checked = false;
+            Click("adddriverFolderBtn");
             var lines = Field<System.Collections.Generic.List<string>>("driversInstructions");
-            Assert.AreEqual(2, lines.Count);
+            Assert.AreEqual(3, lines.Count);
             StringAssert.EndsWith("/driver:\"" + Path.Combine(Packages, "drivers", "net.inf") + "\" /ForceUnsigned", lines[0]);
             StringAssert.EndsWith("/driver:\"" + Path.Combine(Packages, "drivers") + "\" /ForceUnsigned /recurse", lines[1]);
+            StringAssert.EndsWith("/driver:\"" + Path.Combine(Packages, "drivers", "sub") + "\" /ForceUnsigned", lines[2]);
             ListBox drivers = Field<ListBox>("driversLb");
             drivers.SelectedIndex = 0;
             Click("removeDriversBtn");
-            Assert.AreEqual(new[] { Path.Combine(Packages, "drivers") }, Names(drivers));
-            Assert.AreEqual(1, lines.Count);
+            Assert.AreEqual(new[] { Path.Combine(Packages, "drivers"), Path.Combine(Packages, "drivers", "sub") }, Names(drivers));
+            Assert.AreEqual(2, lines.Count);
             StringAssert.EndsWith("/recurse", lines[0]);
         }
 

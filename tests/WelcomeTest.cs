@@ -34,7 +34,11 @@ namespace Tests
             Click("oscdimgPathBtn");
             form.Close();
             Settings().Reload();
+            // The language, never chosen, is still "0" after the save: the next start loads none.
+            Write(Path.Combine(Run, "langs", "French.lng"), "[menu-file]\ntitle=Fichier\n");
             Open();
+            Assert.IsEmpty(messages);
+            StringAssert.Contains("No language loaded", Log());
             Assert.AreEqual(Path.Combine(Stubs, "imagex.exe"), Field<TextBox>("txtImagexPath").Text);
             Assert.AreEqual(Path.Combine(Stubs, "dism.exe"), Field<TextBox>("txtdismPath").Text);
             Assert.AreEqual(Path.Combine(Stubs, "oscdimg.exe"), Field<TextBox>("txtOscdimg").Text);

@@ -187,6 +187,9 @@ namespace _7Customizer
                     // The welcome page is replaced by the working pages in this order, which is
                     // the tab order the user sees. These pages only appear after an image has been
                     // read successfully.
+                    // The focus leaves the welcome page first: Mono's TabControl fails when the page
+                    // that holds the focus goes and leaves it with no page.
+                    tabControl1.Focus();
                     tabControl1.TabPages.Remove(welcomeTab);
                     tabControl1.TabPages.Add(languagesTab);
                     tabControl1.TabPages.Add(updatesPage);
