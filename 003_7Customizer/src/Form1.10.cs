@@ -18,7 +18,7 @@ namespace _7Customizer
         private static readonly Dictionary<string, string> serviceKeys = new Dictionary<string, string>
         {
             { "ActiveX Installer (AxInstSV)", "AxInstSV" },
-            { "Adaptive Brightness", "AdaptiveBrightnessSvc" },
+            { "Adaptive Brightness", "SensrSvc" },
             { "Application Experience", "AeLookupSvc" },
             { "Application Identity", "AppIDSvc" },
             { "Application Information", "Appinfo" },
