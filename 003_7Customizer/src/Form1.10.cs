@@ -626,7 +626,7 @@ namespace _7Customizer
                 xw.WriteElementString(name, value);
                 if (name != "Value" && name != "Key")
                 {
-                    log.WriteLine("Added: " + name + " " + (name == "Password" ? "" : value));
+                    log.WriteLine("Added: " + name + " " + value);
                 }
             }
         }
