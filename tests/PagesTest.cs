@@ -50,14 +50,12 @@ namespace Tests
             Field<OpenFileDialog>("langBrowseDialog").FileName = Path.Combine(Packages, "lp.cab");
             Click("integrateLangBtn");
             Assert.AreEqual(new[] { "fr-FR" }, Names(Field<ListBox>("langToInstaalLB")));
-            CollectionAssert.Contains(Names(Field<ComboBox>("uiLanguage").Items.Cast<object>().Select(o => o.ToString()).ToArray()), "fr-FR");
+            CollectionAssert.Contains(Field<ComboBox>("uiLanguage").Items, "fr-FR");
             StringAssert.Contains("/Image:\"work\\mount\" /Add-Package /PackagePath:\"" + Path.Combine(Packages, "lp.cab") + "\"", File.ReadAllText(Path.Combine(Work, "lang.bat")));
             Click("integrateLangBtn");
             CollectionAssert.Contains(messages, "This pack is already added");
             Assert.AreEqual(1, Field<ListBox>("langToInstaalLB").Items.Count);
         }
-
-        static string[] Names(string[] s) { return s; }
 
         [Test]
         public void UpdatesAreListedAndRemoved()

@@ -26,12 +26,7 @@ namespace Tests
         public void ToolPathsAreSavedAndComeBackAtTheNextStart()
         {
             Open();
-            Field<OpenFileDialog>("imagexBrowseDialog").FileName = Path.Combine(Stubs, "imagex.exe");
-            Click("imagexPathBtn");
-            Field<OpenFileDialog>("dismBrowseDialog").FileName = Path.Combine(Stubs, "dism.exe");
-            Click("dismPathBtn");
-            Field<OpenFileDialog>("oscdimgBrowseDialog").FileName = Path.Combine(Stubs, "oscdimg.exe");
-            Click("oscdimgPathBtn");
+            SetTools();
             form.Close();
             Settings().Reload();
             // The language, never chosen, is still "0" after the save: the next start loads none.
