@@ -497,9 +497,9 @@ namespace _7Customizer
 
             if (locale.Equals("Finnish (Finland)")) userLocale = "fi-FI";
 
-            if (locale.Equals("	French (Belgium)")) userLocale = "fr-BE";
+            if (locale.Equals("French (Belgium)")) userLocale = "fr-BE";
 
-            if (locale.Equals("	French (Canada)")) userLocale = "fr-CA";
+            if (locale.Equals("French (Canada)")) userLocale = "fr-CA";
 
             if (locale.Equals("French (France)")) userLocale = "fr-FR";
 

@@ -250,6 +250,7 @@ namespace _7Customizer
             if (utc.Equals("(UTC+09:00) Seoul")) temp = "Korea Standard Time";
             if (utc.Equals("(UTC+04:00) Port Louis")) temp = "Mauritius Standard Time";
             if (utc.Equals("(UTC-02:00) Mid-Atlantic")) temp = "Mid-Atlantic Standard Time";
+            if (utc.Equals("(UTC+02:00) Beirut")) temp = "Middle East Standard Time";
             if (utc.Equals("(UTC-03:00) Montevideo")) temp = "Montevideo Standard Time";
             if (utc.Equals("(UTC) Casablanca")) temp = "Morocco Standard Time";
             if (utc.Equals("(UTC-07:00) Mountain Time (US & Canada)")) temp = "Mountain Standard Time";
