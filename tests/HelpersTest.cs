@@ -1,5 +1,6 @@
 using System.Diagnostics;
 using System.IO;
+using System.Text.RegularExpressions;
 using NUnit.Framework;
 
 namespace Tests
@@ -13,14 +14,22 @@ namespace Tests
     {
         void Layout()
         {
-            Write(Path.Combine(Work, "comps.txt"), "t1\nt2\n");
+            Write(Path.Combine(Work, "comps.txt"), "t1\nt2\nt3\n");
             Write(Path.Combine(Work, "components", "t1.xml"), "<_7Customizer><Componenet group=\"G\" name=\"T1\" size=\"1\" requiredForStableSystem=\"false\"><Description>d</Description><Files>" +
                 "<File path=\"Windows\\System32\\ab*.dll\" method=\"delete\" /><File path=\"Windows\\System32\\plain.exe\" method=\"delete\" />" +
                 "<File path=\"Windows\\System32\\missing.exe\" method=\"delete\" /><File path=\"Windows\\win.ini\" method=\"deleteline\" string=\"drop\" /></Files>" +
                 "<Directories><Directory path=\"Program Files\\Tool\" /></Directories></Componenet></_7Customizer>");
             Write(Path.Combine(Work, "components", "t2.xml"), "<_7Customizer><Componenet group=\"G\" name=\"T2\" size=\"1\" requiredForStableSystem=\"false\"><Description>d</Description>" +
                 "<Registry><Keys><Key part=\"software\" path=\"Vendor\\Tool\" /></Keys><Values><Value part=\"software\" path=\"Vendor\\Keep\" value=\"Gone\" /></Values></Registry></Componenet></_7Customizer>");
+            // Names with no dot, parent folders that are gone, a star in the middle of a key after
+            // a wildcard file, a key directly under the hive.
+            Write(Path.Combine(Work, "components", "t3.xml"), "<_7Customizer><Componenet group=\"G\" name=\"T3\" size=\"1\" requiredForStableSystem=\"false\"><Description>d</Description><Files>" +
+                "<File path=\"Windows\\System32\\log*\" method=\"delete\" /><File path=\"Windows\\Gone\\*.tmp\" method=\"delete\" /></Files>" +
+                "<Directories><Directory path=\"Program Files\\Gone\\Old*\" /></Directories>" +
+                "<Registry><Keys><Key part=\"software\" path=\"Vendor\\k*p\" /><Key part=\"software\" path=\"TopKey\" /></Keys></Registry></Componenet></_7Customizer>");
             string mount = Path.Combine(Work, "mount");
+            Write(Path.Combine(mount, "Windows/System32/logfile"), "x");
+            Write(Path.Combine(mount, "Windows/System32/logx.txt"), "x");
             Write(Path.Combine(mount, "Windows/System32/abc.dll"), "x");
             Write(Path.Combine(mount, "Windows/System32/abd.dll"), "x");
             Write(Path.Combine(mount, "Windows/System32/xab.dll"), "x");
@@ -37,6 +46,8 @@ namespace Tests
         {
             Layout();
             int code;
+            // A second run writes the script anew, its exit line last.
+            Exec(out code, "mono", "work/RemoveComponenetsHelper.exe");
             Exec(out code, "mono", "work/RemoveComponenetsHelper.exe");
             Assert.AreEqual(0, code);
             string bat = File.ReadAllText(Path.Combine(Work, "components.bat"));
@@ -50,7 +61,12 @@ namespace Tests
             StringAssert.Contains("reg delete \"HKLM\\7software\\Vendor\\Tool\" /f", bat);
             StringAssert.Contains("reg delete \"HKLM\\7software\\Vendor\\Keep\" /v \"Gone\" /f", bat);
             StringAssert.Contains("work\\setaclx64 -on \"HKLM\\7software\\Vendor\\Keep\\Gone\"", bat);
+            StringAssert.Contains("del /f /q \"work\\mount\\Windows\\System32/logfile\"", bat);
+            StringAssert.DoesNotContain("logx.txt", bat);
+            StringAssert.DoesNotContain("HKEY_LOCAL_MACHINE", bat);
+            StringAssert.StartsWith("@echo off", bat);
             StringAssert.EndsWith("exit\n", bat);
+            Assert.AreEqual(1, Regex.Matches(bat, "^exit", RegexOptions.Multiline).Count);
 
             // The script, run through cmd as batch.bat runs it, removes just those.
             Exec(out code, "cmd", "/c", "work\\components.bat");
@@ -81,6 +97,9 @@ namespace Tests
             StringAssert.Contains("Directory still exists: work\\mount\\Program Files\\Tool", log);
             StringAssert.Contains("Registry key still exists: 7software\\Vendor\\Tool", log);
             StringAssert.Contains("Registry value deleted: Vendor\\Keep\\Gone", log);
+            StringAssert.Contains("File still exists: work\\mount\\Windows\\System32/logfile", log);
+            StringAssert.Contains("All directories matching the wildcard have been deleted: Old", log);
+            StringAssert.Contains("Registry key deleted: 7software\\TopKey", log);
             Assert.AreEqual("keep1\r\nkeep2\r\n", File.ReadAllText(Path.Combine(Work, "mount/Windows/win.ini")));
         }
 

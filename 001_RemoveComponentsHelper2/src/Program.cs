@@ -39,10 +39,10 @@ namespace RemoveComponentsHelper2
 
         public static string getExt(string fileName)
         {
-            // LastIndexOf returns -1 when there is no dot, so adding one yields 0 and the whole
-            // name comes back as the extension. Example: "a\b.txt" gives "txt"; "a\readme" gives
-            // "a\readme".
-            return fileName.Substring(fileName.LastIndexOf(".") + 1);
+            // Only the name after the last separator counts. Example: "a\b.txt" gives "txt";
+            // "a.b\readme", with no dot in its name, gives "".
+            string name = fileName.Substring(fileName.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
+            return name.Contains(".") ? name.Substring(name.LastIndexOf(".") + 1) : "";
         }
 
         public static string getFileName(string filePath)
@@ -51,10 +51,9 @@ namespace RemoveComponentsHelper2
             try
             {
                 out_ = filePath.Substring(filePath.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
-                // Drops everything from the last dot on. With no dot LastIndexOf is -1, Substring
-                // gets a negative length and throws, which lands in the catch and ends the
-                // process. Example: "work\mount\x\*.log" gives "*".
-                out_ = out_.Substring(0, out_.Length - (out_.Length - out_.LastIndexOf(".")));
+                // Drops everything from the last dot on; a name with no dot stays whole.
+                // Example: "work\mount\x\*.log" gives "*", "work\mount\x\log*" gives "log*".
+                if (out_.Contains(".")) out_ = out_.Substring(0, out_.Length - (out_.Length - out_.LastIndexOf(".")));
             }
             catch (Exception ex)
             {
@@ -62,9 +61,7 @@ namespace RemoveComponentsHelper2
                 // The log writer is buffered, so it is closed before exiting; otherwise the lines
                 // written so far may never reach the file.
                 logtw.Close();
-                // Exits with code 0 even though this is an error path, so callers reading the exit
-                // code cannot tell this failure from success.
-                Environment.Exit(0);
+                Environment.Exit(1);
             }
             return out_;
         }
@@ -94,9 +91,8 @@ namespace RemoveComponentsHelper2
                 string itemName = "";
                 // Shared across all files, directories and registry keys: -1 means no leading or
                 // trailing star was found, 0 means a leading star (suffix match), 1 means a
-                // trailing star (prefix match). The file and directory branches reset it, but the
-                // registry branch does not, so a key whose star is in the middle keeps the
-                // previous mode.
+                // trailing star (prefix match). Each wildcard entry resets it, so a star in the
+                // middle matches nothing.
                 int wildcardMethod = -1;
 
                 StreamReader compsStreamReader = File.OpenText(@"work\comps.txt");
@@ -174,25 +170,24 @@ namespace RemoveComponentsHelper2
 
 
                                     // Keeps everything before the last backslash. Example:
-                                    // work\mount\Windows\*.log gives work\mount\Windows. GetFiles
-                                    // then throws if that folder is missing, and the outer catch
-                                    // ends the whole run.
+                                    // work\mount\Windows\*.log gives work\mount\Windows. A missing
+                                    // folder holds no files, so they all count as deleted.
                                     fileDirecotry = filesxml.Substring(0, filesxml.Length - (filesxml.Length - filesxml.LastIndexOf("\\")));
 
 
-                                    string[] files = Directory.GetFiles(fileDirecotry);
+                                    string[] files = Directory.Exists(fileDirecotry) ? Directory.GetFiles(fileDirecotry) : new string[0];
                                     logtw.WriteLine("Searching for files matching the given wildcard");
                                     foreach (string t in files)
                                     {
-                                        // The extension comparison ignores case, but the name
-                                        // match below does not, unlike the directory match.
+                                        // The extension and name comparisons ignore case, as
+                                        // the directory match does.
                                         if (getExt(t).ToLower().Equals(fileExtension.ToLower()))
                                         {
 
                                             if (wildcardMethod == 0)
                                             {
 
-                                                if (getFileName(t).EndsWith(wildcard))
+                                                if (getFileName(t).ToLower().EndsWith(wildcard.ToLower()))
                                                 {
                                                     // Despite the name, true means at least one matching
                                                     // file still exists.
@@ -202,7 +197,7 @@ namespace RemoveComponentsHelper2
                                             }
                                             else if (wildcardMethod == 1)
                                             {
-                                                if (getFileName(t).StartsWith(wildcard))
+                                                if (getFileName(t).ToLower().StartsWith(wildcard.ToLower()))
                                                 {
                                                     wildcardIsEmpty = true;
                                                     logtw.WriteLine("File still exists: " + t);
@@ -286,9 +281,10 @@ namespace RemoveComponentsHelper2
                                         tw1.Write(out_);
                                         tw1.Close();
                                     }
-                                    catch (Exception)
+                                    catch (Exception ex)
                                     {
                                         logtw.WriteLine("Unexpected Error: check your log");
+                                        logtw.WriteLine(ex.Message);
                                     }
                                 }
 
@@ -335,9 +331,9 @@ namespace RemoveComponentsHelper2
                                 }
 
 
-                                // Throws if the parent folder is missing, which ends the run
-                                // through the outer catch.
-                                string[] dirs = Directory.GetDirectories(fileDirecotry);
+                                // A missing parent folder holds no directories, so they all
+                                // count as deleted.
+                                string[] dirs = Directory.Exists(fileDirecotry) ? Directory.GetDirectories(fileDirecotry) : new string[0];
                                 logtw.WriteLine("Directory wildcard is: " + wildcard);
                                 logtw.WriteLine("Searching directories matching the wildcard");
                                 foreach (string t in dirs)
@@ -361,6 +357,10 @@ namespace RemoveComponentsHelper2
 
 
                                     }
+                                }
+                                if (!wildcardIsEmpty)
+                                {
+                                    logtw.WriteLine("All directories matching the wildcard have been deleted: " + wildcard);
                                 }
                             }
                             else
@@ -424,14 +424,14 @@ namespace RemoveComponentsHelper2
                             log("Registry part: " + regKeyPart);
 
 
-                            // The parent key path. With no backslash, LastIndexOf is -1 and
-                            // Substring throws, so a top-level key path ends the run through the
-                            // outer catch.
-                            string subPath = keyRegistryXml.Substring(0, keyRegistryXml.Length - (keyRegistryXml.Length - keyRegistryXml.LastIndexOf("\\")));
+                            // The parent key path, used only for a wildcard; a key directly under
+                            // the hive has none.
+                            string subPath = keyRegistryXml.Substring(0, Math.Max(0, keyRegistryXml.LastIndexOf("\\")));
 
                             if (keyRegistryXml.Contains("*"))
                             {
                                 regIsEmpty = false;
+                                wildcardMethod = -1;
                                 log("Registry contains wildcard");
                                 regKeyName = keyRegistryXml.Substring(keyRegistryXml.LastIndexOf("\\") + 1);
                                
@@ -479,6 +479,7 @@ namespace RemoveComponentsHelper2
 
                                         }
                                     }
+                                    currentRegKey.Close();
                                 }
                                 if (!regIsEmpty)
                                 {
@@ -488,8 +489,6 @@ namespace RemoveComponentsHelper2
                             }
                             else
                             {
-                                // The key is only checked and never closed, so the handle stays
-                                // open until the process ends.
                                 RegistryKey currentRegKey = Registry.LocalMachine.OpenSubKey(regKeyPart + "\\" + keyRegistryXml, true);
 
                                 if (currentRegKey == null)
@@ -499,6 +498,7 @@ namespace RemoveComponentsHelper2
                                 else
                                 {
                                     log("Registry key still exists: " + regKeyPart + "\\" + keyRegistryXml);
+                                    currentRegKey.Close();
                                 }
                             }
                         }
@@ -545,6 +545,7 @@ namespace RemoveComponentsHelper2
                                 {
                                     log("Registry value still exists: " + keyRegistryXml + "\\" + regWildcard);
                                 }
+                                currentRegKey.Close();
                             }
                             else
                             {
@@ -572,6 +573,7 @@ namespace RemoveComponentsHelper2
                     }
 
                 }
+                compsStreamReader.Close();
                 log("");
                 log("Done");
                 logtw.Close();

@@ -35,18 +35,18 @@ namespace RemoveComponenetsHelper
         }
 
         /// <summary>
-        /// Returns the text after the last dot. For "a.b.dll" that is "dll". With no dot,
-        /// LastIndexOf gives -1, so the whole string comes back.
+        /// Returns the text after the last dot of the name. For "a.b.dll" that is "dll". A name
+        /// with no dot, such as "x.y\\readme", has the extension "".
         /// </summary>
         public static String getExt(String fileName)
         {
-            return fileName.Substring(fileName.LastIndexOf(".") + 1);
+            String name = fileName.Substring(fileName.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
+            return name.Contains(".") ? name.Substring(name.LastIndexOf(".") + 1) : "";
         }
 
         /// <summary>
         /// Strips the directory and the last extension. For "work\\mount\\x\\kernel.dll" this gives
-        /// "kernel". If there is no dot, the length passed to Substring becomes -1 and throws. That
-        /// is logged, and the process ends with exit code 0.
+        /// "kernel". A name with no dot stays whole: "work\\mount\\x\\log*" gives "log*".
         /// </summary>
         public static String getFileName(String filePath)
         {
@@ -54,13 +54,13 @@ namespace RemoveComponenetsHelper
             try
             {
                 fileName = filePath.Substring(filePath.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
-                fileName = fileName.Substring(0, fileName.Length - (fileName.Length - fileName.LastIndexOf(".")));
+                if (fileName.Contains(".")) fileName = fileName.Substring(0, fileName.Length - (fileName.Length - fileName.LastIndexOf(".")));
             }
             catch (Exception ex)
             {
                 log(ex.Message);
                 logtw.Close();
-                System.Environment.Exit(0);
+                System.Environment.Exit(1);
             }
             return fileName;
         }
@@ -95,9 +95,8 @@ namespace RemoveComponenetsHelper
                 int pos = -1;
 
                 XmlDocument doc=new XmlDocument();
-                // The script is opened in append mode, so output from earlier runs stays ahead of
-                // this run's "@echo off" block.
-                TextWriter script = new StreamWriter("work\\components.bat", true);
+                // The script is written anew on each run, so its "exit" line comes last.
+                TextWriter script = new StreamWriter("work\\components.bat", false);
                 
                 // S-1-1-0 is the well-known Everyone SID and S-1-5-32-544 is the built-in
                 // Administrators group. Translating them gives the account names in the system's
@@ -169,20 +168,19 @@ namespace RemoveComponenetsHelper
                                     logtw.WriteLine("The wildcard is: " + name);
                                     // Takes everything before the last backslash as the directory
                                     // to list. Only files directly inside it are scanned, not
-                                    // subfolders.
+                                    // subfolders; a missing directory holds none.
                                     directory = filePath.Substring(0, filePath.Length - (filePath.Length - filePath.LastIndexOf("\\")));
-                                    String[] allfiles = Directory.GetFiles(directory);
+                                    String[] allfiles = Directory.Exists(directory) ? Directory.GetFiles(directory) : new String[0];
                                     logtw.WriteLine("Searching for files matching the given wildcard");
                                     foreach (String fil in allfiles)
                                     {
-                                        // The extension is compared case-insensitively. The name
-                                        // test below uses the default string comparison, which is
-                                        // case-sensitive.
+                                        // The extension and the name are compared
+                                        // case-insensitively.
                                         if (getExt(fil).ToLower().Equals(onlyExt.ToLower()))
                                         {
                                             if (pos == 0)
                                             {
-                                                if (getFileName(fil).EndsWith(name))
+                                                if (getFileName(fil).ToLower().EndsWith(name.ToLower()))
                                                 {
                                                     String target = batchArg(fil);
                                                     // The order matters. takeown /a gives ownership to
@@ -198,7 +196,7 @@ namespace RemoveComponenetsHelper
                                             }
                                             else if (pos == 1)
                                             {
-                                                if (getFileName(fil).StartsWith(name))
+                                                if (getFileName(fil).ToLower().StartsWith(name.ToLower()))
                                                 {
                                                     String target = batchArg(fil);
                                                     script.WriteLine("takeown /f \"" + target + "\" /a");
@@ -284,7 +282,7 @@ namespace RemoveComponenetsHelper
                                     name=wild.Substring(0,wild.Length-1);
                                     pos=1;
                                 }
-                                String[] allDirectories=Directory.GetDirectories(path);
+                                String[] allDirectories = Directory.Exists(path) ? Directory.GetDirectories(path) : new String[0];
                                 logtw.WriteLine("Directory wildcard is: " + name);
                                 logtw.WriteLine("Searching directories matching the wildcard");
 
@@ -369,12 +367,12 @@ namespace RemoveComponenetsHelper
                             log("Registry key path" + rkeyPath);
                             log("Registry part" + rootKey);
                             // prefix is the key path up to its last backslash, and is used only
-                            // for wildcard lookups. With no backslash, LastIndexOf returns -1 and
-                            // Substring throws.
-                            prefix = rkeyPath.Substring(0, rkeyPath.Length - (rkeyPath.Length - rkeyPath.LastIndexOf("\\")));
+                            // for wildcard lookups; a key directly under the hive has none.
+                            prefix = rkeyPath.Substring(0, Math.Max(0, rkeyPath.LastIndexOf("\\")));
                             if (rkeyPath.Contains("*"))
                             {
                                 log("Registry contains wildcard");
+                                pos = -1;
                                 postfix = rkeyPath.Substring(rkeyPath.LastIndexOf("\\") + 1);
                                 if(postfix.StartsWith("*"))
                                 {
@@ -388,8 +386,9 @@ namespace RemoveComponenetsHelper
                                 }
                                 // A wildcard is resolved against the live loaded hive at
                                 // generation time. If the parent key is not present, it is skipped
-                                // silently. Subkey matching is case-sensitive.
-                                RegistryKey regKey = Registry.LocalMachine.OpenSubKey(rootKey + "\\" + prefix, true);
+                                // silently. Subkey matching is case-sensitive. The key is only
+                                // read here, so it is opened read-only.
+                                RegistryKey regKey = Registry.LocalMachine.OpenSubKey(rootKey + "\\" + prefix);
                                 if (regKey != null)
                                 {
                                     String[] subkeys = regKey.GetSubKeyNames();
@@ -435,6 +434,7 @@ namespace RemoveComponenetsHelper
                                             }
                                         }
                                     }
+                                    regKey.Close();
                                 }
                             }
                             else
@@ -521,10 +521,12 @@ namespace RemoveComponenetsHelper
                     catch (Exception ex)
                     {
                         log("Unexpected error: " + ex.Message);
+                        script.Close();
                         logtw.Close();
                         System.Environment.Exit(1);
                     }
                 }
+                dataFileReader.Close();
                 script.WriteLine("echo Finished deleting files and folders");
                 script.WriteLine("echo Pausing");
                 // "exit" closes the command window that runs the script, even though the line
