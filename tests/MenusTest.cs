@@ -92,10 +92,10 @@ namespace Tests
             Start(0);
             string iso = Path.Combine(Run, "out", "win7.iso");
             Field<SaveFileDialog>("isoSaveDialog").FileName = iso;
-            Field<TextBox>("ISOLabel").Text = "MY(DISC)";
+            Field<TextBox>("ISOLabel").Text = "MY (DISC)";
             Click("creatISOBtn");
             CollectionAssert.Contains(messages, "Done");
-            StringAssert.Contains("Volume id: MYDISC", Exec("isoinfo", "-d", "-i", iso));
+            StringAssert.Contains("Volume id: MY DISC", Exec("isoinfo", "-d", "-i", iso));
             StringAssert.Contains("/SOURCES/INSTALL.WIM", Exec("isoinfo", "-f", "-i", iso).ToUpper());
         }
 

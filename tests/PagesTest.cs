@@ -194,6 +194,9 @@ namespace Tests
             Field<CheckBox>("makeUnattended").Checked = false;
             Assert.IsFalse(Field<TextBox>("userName").Enabled);
             Assert.IsFalse(Field<CheckBox>("skipUser").Checked);
+            // The locales that reach the answer file for the chosen display names.
+            Assert.AreEqual("fr-BE", form.getUserLocale("French (Belgium)"));
+            Assert.AreEqual("fr-CA", form.getUserLocale("French (Canada)"));
         }
     }
 }

@@ -23,6 +23,14 @@ namespace Tests
         }
 
         [Test]
+        public void StartWithoutTheWorkFolderShowsTheError()
+        {
+            Directory.Delete(Work, true);
+            Open();
+            CollectionAssert.Contains(messages, "Unexpected Error: Check your log");
+        }
+
+        [Test]
         public void ToolPathsAreSavedAndComeBackAtTheNextStart()
         {
             Open();
@@ -50,6 +58,23 @@ namespace Tests
             Assert.AreEqual(new[] { "2", "Windows 7 Home Basic", "Windows 7 HOMEBASIC", "x86", "HomeBasic" },
                 list.Items[1].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray());
             Assert.IsTrue(Field<Button>("startBtn").Visible);
+        }
+
+        [Test]
+        public void ImagesWithoutDisplayNamesAreListedAndLoggedByName()
+        {
+            MakeSource();
+            Exec("wimlib-imagex", "info", Wim, "1", "--image-property", "DISPLAYNAME=");
+            Exec("wimlib-imagex", "info", Wim, "2", "--image-property", "DISPLAYNAME=");
+            Open();
+            SetTools();
+            Field<FolderBrowserDialog>("imageBrowseDialog").SelectedPath = SourceDir;
+            Click("selectImagePathBtn");
+            Assert.IsEmpty(messages);
+            ListView list = Field<ListView>("imagesList");
+            Assert.AreEqual(new[] { "1", "", "Windows 7 ULTIMATE", "amd64", "Ultimate" },
+                list.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray());
+            StringAssert.Contains("Available Images: Begin\nWindows 7 ULTIMATE\nWindows 7 HOMEBASIC\nAvailable Images: End", Log());
         }
 
         [Test]

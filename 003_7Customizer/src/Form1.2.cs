@@ -165,10 +165,11 @@ namespace _7Customizer
 
 
 
+                        // A tag that is absent leaves its array empty, not as an earlier
+                        // source filled it.
+                        imagesDisplayNames = imagesNames = imagesArchs = imagesEdition = new string[0];
                         log.WriteLine("Reading image displaynames");
                         node = xml.GetElementsByTagName("DISPLAYNAME");
-                        // When a tag is absent, its array is not reassigned and keeps its value
-                        // from any earlier selection.
                         if (node.Count > 0)
                         {
                             imagesDisplayNames = new string[node.Count];
@@ -203,12 +204,12 @@ namespace _7Customizer
                                 imagesArchs[i] = node[i].InnerText;
                             }
                         }
-                        // Assumes the DISPLAYNAME, NAME and ARCH arrays have at least as many
-                        // entries as there are rows. Otherwise indexing throws, and the catch
-                        // block ends the application.
+                        // A report without display names leaves that column empty. Assumes the
+                        // NAME and ARCH arrays have at least as many entries as there are rows.
+                        // Otherwise indexing throws, and the catch block ends the application.
                         for (int i = 0; i < imagesList.Items.Count; i++)
                         {
-                            imagesList.Items[i].SubItems.Add(imagesDisplayNames[i]);
+                            imagesList.Items[i].SubItems.Add(i < imagesDisplayNames.Length ? imagesDisplayNames[i] : "");
                             imagesList.Items[i].SubItems.Add(imagesNames[i]);
                             // Only the ARCH values "0" and "9" are given labels. Any other value
                             // shows "-".

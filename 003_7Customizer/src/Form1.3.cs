@@ -126,7 +126,7 @@ namespace _7Customizer
                     uiLanguage.SelectedIndex = 0;
 
                     // imagesArchs holds the architecture as a numeric string taken from the image
-                    // list. "0" maps to x86 and "9" maps to amd64. Any other value leaves
+                    // list. "0" maps to x86, "9" to amd64 and "6" to ia64. Any other value leaves
                     // selectedImageArch unchanged from its previous value.
                     if (imagesArchs[imagesList.SelectedIndices[0]].Equals("0"))
                     {
@@ -140,9 +140,8 @@ namespace _7Customizer
                         selectedImageArch = "amd64";
                         log.WriteLine("Image Architecture: " + selectedImageArch);
                     }
-                    // This test reads node[0], which now refers to the DEFAULT element from the
-                    // lookup above, not to an architecture value.
-                    if (node[0].InnerText.Equals("2"))
+                    // "6" is the architecture value of an Itanium image.
+                    if (imagesArchs[imagesList.SelectedIndices[0]].Equals("6"))
                     {
                         selectedImageArch = "ia64";
                         log.WriteLine("Image Architecture: " + selectedImageArch);

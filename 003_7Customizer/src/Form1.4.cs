@@ -473,6 +473,10 @@ namespace _7Customizer
                             }
                             catch (Exception)
                             {
+                                // The theme's reader is closed and its lines dropped, so the next
+                                // theme starts afresh.
+                                tr.Close();
+                                themesSection = "";
                                 log.WriteLine("Theme was not integrated: "+themesBrowseDialog.FileNames[i]);
                                 tw.WriteLine("rd /s /q \"work\\themes\\" + customThemeName + "\"");
                                 log.WriteLine("Added: rd /s /q \"work\\themes\\" + customThemeName + "\"");
@@ -556,7 +560,9 @@ namespace _7Customizer
                 }
                 else
                 {
-                    isoLabel = isoLabelAfterApply.Text;
+                    // Characters that cmd treats as operators, escapes or variable markers are
+                    // removed, as for Create ISO; the label is quoted below.
+                    isoLabel = System.Text.RegularExpressions.Regex.Replace(isoLabelAfterApply.Text, "[&|<>^%\"()!]", "");
                     log.WriteLine("ISO label: " + isoLabel);
                 }
                 // iso.bat is overwritten rather than appended, so only the latest selected output
@@ -564,8 +570,8 @@ namespace _7Customizer
                 tw = new StreamWriter("work\\iso.bat");
                 // The label is joined directly after -l, and the boot sector and boot order files
                 // are taken from the work folder, relative to currentDir.
-                tw.WriteLine("\"" + oscdimgpath + "\" -u2 -m -o -l" + isoLabel + " -b\"work\\etfsboot.com\" -yo\"work\\bootorder.txt\" \"" + installationRoot + "\" \"" + savePath + "\"");
-                log.WriteLine("Added: \"" + oscdimgpath + "\" -u2 -m -o -l" + isoLabel + " -b\"work\\etfsboot.com\" -yo\"work\\bootorder.txt\" \"" + installationRoot + "\" \"" + savePath + "\"");
+                tw.WriteLine("\"" + oscdimgpath + "\" -u2 -m -o -l\"" + isoLabel + "\" -b\"work\\etfsboot.com\" -yo\"work\\bootorder.txt\" \"" + installationRoot + "\" \"" + savePath + "\"");
+                log.WriteLine("Added: \"" + oscdimgpath + "\" -u2 -m -o -l\"" + isoLabel + "\" -b\"work\\etfsboot.com\" -yo\"work\\bootorder.txt\" \"" + installationRoot + "\" \"" + savePath + "\"");
                 tw.Close();
 
             }

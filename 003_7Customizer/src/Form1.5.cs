@@ -34,18 +34,18 @@ namespace _7Customizer
                 }
                 else
                 {
-                    // The label is appended unquoted to a batch command line, so characters that
-                    // cmd treats as operators, escapes or variable markers are removed. For
-                    // example, "My (Disc)!" becomes "My Disc". Spaces are kept.
+                    // The label goes into a batch command line in quotes, so characters that cmd
+                    // treats as operators, escapes or variable markers are removed. For example,
+                    // "My (Disc)!" becomes "My Disc". Spaces are kept.
                     isoLabel = System.Text.RegularExpressions.Regex.Replace(ISOLabel.Text, "[&|<>^%\"()!]", "");
                 }
                 tw = new StreamWriter("work\\iso.bat");
-                // Tool path, boot sector file, boot order file, source root and output file are
-                // each wrapped in double quotes, so spaces in them stay within one argument. The
+                // Tool path, label, boot sector file, boot order file, source root and output file
+                // are each wrapped in double quotes, so spaces in them stay within one argument. The
                 // boot sector and boot order files are relative to the current directory.
-                tw.WriteLine( "\"" + oscdimgpath + "\" -u2 -m -o -l" + isoLabel + " -b\"work\\etfsboot.com\" -yo\"work\\bootorder.txt\" \"" + installationRoot + "\" \"" + isoFile + "\"");
+                tw.WriteLine( "\"" + oscdimgpath + "\" -u2 -m -o -l\"" + isoLabel + "\" -b\"work\\etfsboot.com\" -yo\"work\\bootorder.txt\" \"" + installationRoot + "\" \"" + isoFile + "\"");
                 // Logs exactly the same command text that went into iso.bat.
-                log.WriteLine("Added: " + "\"" + oscdimgpath + "\" -u2 -m -o -l" + isoLabel + " -b\"work\\etfsboot.com\" -yo\"work\\bootorder.txt\" \"" + installationRoot + "\" \"" + isoFile + "\"");
+                log.WriteLine("Added: " + "\"" + oscdimgpath + "\" -u2 -m -o -l\"" + isoLabel + "\" -b\"work\\etfsboot.com\" -yo\"work\\bootorder.txt\" \"" + installationRoot + "\" \"" + isoFile + "\"");
                 // The writer must be closed before the batch starts, so its contents are flushed
                 // to disk when cmd reads it.
                 tw.Close();
@@ -422,7 +422,7 @@ namespace _7Customizer
 
             if (locale.Equals("Bosnian (Bosnia and Herzegovina, Latin)")) userLocale = "bs-Latn-BA";
 
-            if (locale.Equals("bs-Latn-BA")) userLocale = "br-FR";
+            if (locale.Equals("Breton (France)")) userLocale = "br-FR";
 
             if (locale.Equals("Bulgarian (Bulgaria)")) userLocale = "bg-BG";
 

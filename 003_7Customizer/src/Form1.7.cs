@@ -30,7 +30,7 @@ namespace _7Customizer
 
         private void formClosed(object sender, FormClosedEventArgs e)
         {
-            this.log.Close();
+            if (this.log != null) this.log.Close();
             try
             {
                 this.cleanup();

@@ -116,7 +116,8 @@ namespace _7Customizer
                     {
                         // The key is everything before the first '=' and the value is everything
                         // after it, so a value may itself contain '='. For example "title=File"
-                        // gives id "title" and val "File".
+                        // gives id "title" and val "File". A line with no '=' is passed over.
+                        if (!str.Contains("=")) { continue; }
                         id = str.Substring(0, str.Length - (str.Length - str.IndexOf("=")));
                         val = str.Substring(str.IndexOf("=") + 1);
 

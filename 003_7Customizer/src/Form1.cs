@@ -418,8 +418,8 @@ namespace _7Customizer
                 OperatingSystem os = Environment.OSVersion;
                 string appDir = Path.GetDirectoryName(Application.ExecutablePath);
                 // The log path is relative to the current directory, not the executable's folder.
-                // If "work" is missing there, this throws, and the catch then calls log.WriteLine
-                // while log is still null. Every later log.WriteLine in this class assumes this
+                // If "work" is missing there, this throws while log is still null, and the catch
+                // only shows its message. Every later log.WriteLine in this class assumes this
                 // writer is open.
                 log = new StreamWriter("work\\log.txt");
                 log.WriteLine("=== 7Customizer Started===");
@@ -482,12 +482,17 @@ namespace _7Customizer
             }
             catch (Exception ex)
             {
-                log.WriteLine("Unexpected Error: " + ex.Message);
-                log.WriteLine(ex.StackTrace);
-                log.Close();
-                // The log is closed before prepareLog runs and before the message appears, so its
-                // contents are flushed to disk first.
-                prepareLog();
+                // With no log yet (the elevated start declined, or no work folder), there is
+                // nothing to write or merge.
+                if (log != null)
+                {
+                    log.WriteLine("Unexpected Error: " + ex.Message);
+                    log.WriteLine(ex.StackTrace);
+                    log.Close();
+                    // The log is closed before prepareLog runs and before the message appears, so
+                    // its contents are flushed to disk first.
+                    prepareLog();
+                }
                 MessageBox.Show("Unexpected Error: Check your log");
                 Application.Exit();
             }
@@ -591,10 +596,13 @@ namespace _7Customizer
             }
             catch (Exception ex)
             {
-                log.WriteLine("Unexpected Error: " + ex.Message);
-                log.WriteLine(ex.StackTrace);
-                log.Close();
-                prepareLog();
+                if (log != null)
+                {
+                    log.WriteLine("Unexpected Error: " + ex.Message);
+                    log.WriteLine(ex.StackTrace);
+                    log.Close();
+                    prepareLog();
+                }
                 MessageBox.Show("Unexpected Error: Check your log");
                 Application.Exit();
             }
