@@ -20,7 +20,7 @@ namespace Tests
     {
         protected static readonly string Run = Path.GetDirectoryName(Application.ExecutablePath);
         protected static readonly string Repo = Path.GetFullPath(Path.Combine(Run, "..", ".."));
-        protected static readonly string Bin = Path.Combine(Repo, "003_7Customizer", "bin");
+        protected static readonly string Bin = Path.Combine(Repo, "7Customizer", "bin");
         protected static readonly string Stubs = Path.Combine(Repo, "stubs");
         protected static readonly string Work = Path.Combine(Run, "work");
         protected Form1 form;
