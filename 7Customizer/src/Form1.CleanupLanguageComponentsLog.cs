@@ -33,7 +33,7 @@ namespace _7Customizer
                 services.CurrentRow.DefaultCellStyle.BackColor = System.Drawing.Color.White;
         }
 
-        private void label23_Click(object sender, EventArgs e)
+        private void guideLinkLbl_Click(object sender, EventArgs e)
         {
             Process.Start("http://www.msfn.org/board/visual-guide-7customizer-t140068.html");
         }
@@ -89,7 +89,7 @@ namespace _7Customizer
         {
             // The language file name doubles as the key of its entry in the language menu, so each
             // file under langs needs a matching menu item.
-            ToolStripMenuItem current = ((ToolStripMenuItem)((ToolStripMenuItem)languageToolStripMenuItem.DropDownItems[lang]));
+            ToolStripMenuItem current = (ToolStripMenuItem)languageToolStripMenuItem.DropDownItems[lang];
             current.Checked = true;
             string str = "";
             string id = "";
@@ -748,7 +748,7 @@ namespace _7Customizer
         private void compTreeItemSelected(object sender, TreeViewEventArgs e)
         {
             XmlDocument tempxml = new XmlDocument();
-            XmlNode tempnode = default(XmlNode);
+            XmlNode tempnode = null;
             // Only child nodes (Level > 0) are components. Selecting a group node clears the
             // details box.
             if (e.Node.Level > 0)
@@ -767,7 +767,7 @@ namespace _7Customizer
                         compDetailstb.Text = compDetailstb.Text + "\r\nComponent esimated size:\r\n" + tempnode.Attributes["size"].Value +
                             " MB\r\n";
                         compDetailstb.Text = compDetailstb.Text + "\r\nComponent description:\r\n" +
-                            ((System.Xml.XmlElement)tempnode.SelectSingleNode("./Description")).InnerText;
+                            tempnode.SelectSingleNode("./Description").InnerText;
                     }
                 }
             }

@@ -426,7 +426,7 @@ namespace _7Customizer {
 			this.guideLinkLbl.Size = new System.Drawing.Size(66, 13);
 			this.guideLinkLbl.TabIndex = 20;
 			this.guideLinkLbl.Text = "Visual Guide";
-			this.guideLinkLbl.Click += new System.EventHandler(this.label23_Click);
+			this.guideLinkLbl.Click += new System.EventHandler(this.guideLinkLbl_Click);
 			// 
 			// welcomeNoteLbl
 			// 

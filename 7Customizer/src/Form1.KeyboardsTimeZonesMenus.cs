@@ -332,8 +332,8 @@ namespace _7Customizer
         {
             // Shown modally with this form as owner, so the main window is blocked until the about
             // box closes.
-            AboutBox1 AB = new AboutBox1();
-            AB.ShowDialog(this);
+            AboutBox1 aboutBox = new AboutBox1();
+            aboutBox.ShowDialog(this);
         }
 
         private void visualGuideToolStripMenuItem_Click(object sender, EventArgs e)

@@ -77,7 +77,7 @@ namespace _7Customizer
             string str = s.Trim();
             if (str.Length == 29)
             {
-                if (((((str[5] == '-') && (str[11] == '-')) && (str[17] == '-')) && (str[23] == '-')))
+                if (str[5] == '-' && str[11] == '-' && str[17] == '-' && str[23] == '-')
                 {
                     return true;
                 }

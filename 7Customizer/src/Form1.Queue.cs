@@ -7,7 +7,6 @@ using System.IO;
 using System.Diagnostics;
 using System.Resources;
 using System.Security.Principal;
-using _7Customizer;
 
 namespace _7Customizer
 {
@@ -41,7 +40,7 @@ namespace _7Customizer
                     {
                         log.WriteLine("Reading Language Pack info finished successfully and saved");
                     }
-                    tr = (File.OpenText("work\\langcfg.ini"));
+                    tr = File.OpenText("work\\langcfg.ini");
 
                     tr.ReadLine();
                     // Skips the first 9 characters of the second line of langcfg.ini and keeps the

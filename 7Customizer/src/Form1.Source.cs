@@ -150,7 +150,7 @@ namespace _7Customizer
                         // element below.
                         node = xml.GetElementsByTagName("IMAGE");
                         imagecount = node.Count;
-                        imagesIndicies = new string[imagecount];
+                        imagesIndices = new string[imagecount];
                         log.WriteLine("Number of Available Images: " + imagecount);
                         log.WriteLine("Reading image indiceis");
                         for (int i = 0; i < imagecount; i++)
@@ -160,7 +160,7 @@ namespace _7Customizer
                             // The first attribute of IMAGE is taken as the image index and becomes
                             // the row's first column.
                             imagesList.Items.Add(coll[0].Value);
-                            imagesIndicies[i] = coll[0].Value;
+                            imagesIndices[i] = coll[0].Value;
                         }
 
 

@@ -55,10 +55,10 @@ namespace _7Customizer
                 else
                 {
                     log.WriteLine("Start button pressed");
-                    // The list's visible position is mapped through imagesIndicies to the image
+                    // The list's visible position is mapped through imagesIndices to the image
                     // number ImageX expects, so the two can differ. Only the first selected entry
                     // is used, even if several are selected.
-                    selectedImagenumber = imagesIndicies[imagesList.SelectedIndices[0]];
+                    selectedImagenumber = imagesIndices[imagesList.SelectedIndices[0]];
                     // ImageX is run through a generated batch file so that its XML output can be
                     // redirected into work\\imagesinfo.xml. Each click overwrites the file with a
                     // single command line.
@@ -215,688 +215,688 @@ namespace _7Customizer
                     // AxInstSV
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "ActiveX Installer (AxInstSV)";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
                     // AdaptiveBrightnessSvc
                     if (selectedImageEditionNumber > 1)
                     {
                         n = services.Rows.Add();
                         services.Rows[n].Cells[0].Value = "Adaptive Brightness";
-                        ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                        services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
                     }
                     // AeLookupSvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Application Experience";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
                     // AppIDSvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Application Identity";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
                     // Appinfo
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Application Information";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
                     // ALG
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Application Layer Gateway Service";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
                     // AppMgmt
                     if (selectedImageEditionNumber > 3)
                     {
                         n = services.Rows.Add();
                         services.Rows[n].Cells[0].Value = "Application Management";
-                        ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                        services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     }
                     // BITS
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Background Intelligent Transfer Service";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // BFE
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Base Filtering Engine";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // BDESVC
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "BitLocker Drive Encryption Service";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // wbengine
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Block Level Backup Engine Service";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // bthserv
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Bluetooth Support Service";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // PeerDistSvc
                     if (selectedImageEditionNumber > 3)
                     {
                         n = services.Rows.Add();
                         services.Rows[n].Cells[0].Value = "BranchCache";
-                        ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                        services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     }
                     // CertPropSvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Certificate Propagation";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // KeyIso
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "CNG Key Isolation";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // EventSystem
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "COM+ Event System";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // COMSysApp
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "COM+ System Application";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // Browser
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Computer Browser";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // VaultSvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Credential Manager";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // CryptSvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Cryptographic Services";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // uxSms
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Desktop Window Manager Session Manager";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // Dhcp
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "DHCP Client";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // defragsvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Disk Defragmenter";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // TrkWks
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Distributed Link Tracking Client";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // MSDTC
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Distributed Transaction Coordinator";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // Dnscache
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "DNS Client";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // EFS
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Encrypting File System (EFS)";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // EapHost
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Extensible Authentication Protocol";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // Fax
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Fax";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // This is one of the rows with no service-name comment, unlike its neighbors.
                     // It is added for every edition.
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Function Discovery Provider Host";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Function Discovery Resource Publication";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Health Key and Certificate Management";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // HomeGroupListener
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "HomeGroup Listener";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // HomeGroupProvider
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "HomeGroup Provider";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
 
                     // hidserv
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Human Interface Device Access";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
 
                     // ikeext
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "IKE and AuthIP IPsec Keying Modules";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // UI0Detect
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Interactive Services Detection";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // SharedAccess
                     n = services.Rows.Add();
                     // Item index 4 is used here, the highest index used in this table. The column
                     // must therefore have at least five items.
                     services.Rows[n].Cells[0].Value = "Internet Connection Sharing (ICS)";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[4];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[4];
 
                     // iphlpsvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "IP Helper";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // PolicyAgent
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "IPsec Policy Agent";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // KtmRm
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "KtmRm for Distributed Transaction Coordinator";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
 
 
                     // lltdsvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Link-Layer Topology Discovery Mapper";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // Mcx2Svc
                     if (selectedImageEditionNumber > 2)
                     {
                         n = services.Rows.Add();
                         services.Rows[n].Cells[0].Value = "Media Center Extender Service";
-                        ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[4];
+                        services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[4];
                     }
 
                     // MSiSCSI
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Microsoft iSCSI Initiator Service";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // SwPrv
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Microsoft Software Shadow Copy Provider";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // MMCSS
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Multimedia Class Scheduler";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // NetTcpPortSharing
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Net.Tcp Port Sharing Service";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[4];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[4];
 
                     // Netlogon
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Netlogon";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // napagent
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Network Access Protection Agent";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // Netman
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Network Connections";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // netprofm
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Network List Service";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // NlaSvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Network Location Awareness";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // nsi
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Network Store Interface Service";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // CscService
                     if (selectedImageEditionNumber > 3)
                     {
                         n = services.Rows.Add();
                         services.Rows[n].Cells[0].Value = "Offline Files";
-                        ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                        services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     }
 
                     // WPCSvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Parental Controls";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // PNRPsvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Peer Name Resolution Protocol";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // p2psvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Peer Networking Grouping";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // p2pimsvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Peer Networking Identity Manager";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // pla
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Performance Logs & Alerts";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // PlugPlay
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "PlugPlay";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "PnP-X IP Bus Enumerator";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // PNRPAutoReg
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "PNRP Machine Name Publication Service";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // WPDBusEnum
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Portable Device Enumerator Service";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // Power
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Power";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // Spooler
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Print Spooler";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // wercplsupport
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Problem Reports and Solutions Control Panel Support";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // PcaSvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Program Compatibility Assistant Service";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // ProtectedStorage
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Protected Storage";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // QWAVE
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Quality Windows Audio Video Experience";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // RasAuto
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Remote Access Auto Connection Manager";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // RasMan
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Remote Access Connection Manager";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // SessionEnv
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Remote Desktop Configuration";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // TermService
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Remote Desktop Services";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // UmRdpService 
                     if (selectedImageEditionNumber > 3)
                     {
                         n = services.Rows.Add();
                         services.Rows[n].Cells[0].Value = "Remote Desktop Services UserMode Port Redirector";
-                        ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                        services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     }
 
                     // RemoteRegistry
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Remote Registry";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // RemoteAccess
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Routing and Remote Access";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[4];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[4];
 
                     // RpcEptMapper
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "RPC Endpoint Mapper";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // seclogon
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Secondary Logon";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // SstpSvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Secure Socket Tunneling Protocol Service";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // wscsvc
                     n = services.Rows.Add();
                     // Item index 1 is used for only a few rows in this table: this one, Software
                     // Protection, Windows Defender, Windows Search and Windows Update.
                     services.Rows[n].Cells[0].Value = "Security Center";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[1];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[1];
 
                     // LanmanServer
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Server";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // ShellHWDetection
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Shell Hardware Detection";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // SCardSvr
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Smart Card";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // ScPolicySvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Smart Card Removal Policy";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // SNMPTRAP
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "SNMP Trap";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
 
                     // sppsvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Software Protection";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[1];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[1];
 
                     // sppnotify
                     n = services.Rows.Add();
                     // This display-name text is shown as written, including its spelling.
                     services.Rows[n].Cells[0].Value = "SPP Notification SService";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // SSDPSRV
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "SSDP Discovery";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // SysMain
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Superfetch";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // SENS
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "System Event Notification Service";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // TabletInputService
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Tablet PC Input Service";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // Schedule
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Task Scheduler";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // lmhosts
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "TCP/IP NetBIOS Helper";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // TapiSrv
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Telephony";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // Themes
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Themes";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // THREADORDER
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Thread Ordering Server";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // TBS
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "TPM Base Services";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // upnphost
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "UPnP Device Host";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // ProfSvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "User Profile Service";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // vds
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Virtual Disk";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // VSS
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Volume Shadow Copy";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // WebClient
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "WebClient";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // Audiosrv
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Windows Audio";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // AudioEndpointBuilder
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Windows Audio Endpoint Builder";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // SDRSVC
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Windows Backup";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // WbioSrvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Windows Biometric Service";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // idsvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Windows CardSpace";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Windows Color System";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // wcncsvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Windows Connect Now - Config Registrar";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // WinDefend
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Windows Defender";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[1];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[1];
 
                     // wudfsvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Windows Driver Foundation - User-mode Driver Framework";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // WerSvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Windows Error Reporting Service";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // Wecsvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Windows Event Collector";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // EventLog
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Windows Event Log";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Windows Firewall";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // FontCache
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Windows Font Cache Service";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // StiSvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Windows Image Acquisition (WIA)";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // msiserver
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Windows Installer";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // Winmgmt
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Windows Management Instrumentation";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // MCRMgr
                     if (selectedImageEditionNumber > 2)
                     {
                         n = services.Rows.Add();
                         services.Rows[n].Cells[0].Value = "Windows Media Center Receiver Service";
-                        ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                        services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
                     }
 
                     if (selectedImageEditionNumber > 2)
                     {
                         n = services.Rows.Add();
                         services.Rows[n].Cells[0].Value = "Windows Media Center Scheduler Service";
-                        ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                        services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     }
 
                     // WMPNetworkSvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Windows Media Player Network Sharing Service";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // WinRM
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Windows Remote Management (WS-Management)";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // WSearch
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Windows Search";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[1];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[1];
 
                     // W32Time
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Windows Time";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // wuauserv
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Windows Update";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[1];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[1];
 
                     // WinHttpAutoProxySvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "WinHTTP Web Proxy Auto-Discovery Service";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // dot3svc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Wired AutoConfig";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // WlanSvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "WLAN AutoConfig";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // wmiApSrv
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "WMI Performance Adapter";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // LanmanWorkstation
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "Workstation";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[2];
 
                     // wwansvc
                     n = services.Rows.Add();
                     services.Rows[n].Cells[0].Value = "WWAN AutoConfig";
-                    ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
+                    services.Rows[n].Cells[1].Value = ((DataGridViewComboBoxCell)services.Rows[n].Cells[1]).Items[3];
 
                     // Each row is colored from the text of its startup mode, so this loop depends
                     // on the combo Items holding exactly these strings. An item whose text matches

@@ -15,7 +15,7 @@ namespace _7Customizer
         private string selectedImagenumber;
         private string selectedImageArch;
         private string lang;
-        private string[] imagesIndicies;
+        private string[] imagesIndices;
         private string[] imagesDisplayNames;
         private string[] imagesNames;
         private string[] imagesArchs;
