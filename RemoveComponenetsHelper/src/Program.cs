@@ -90,7 +90,7 @@ namespace RemoveComponenetsHelper
 
                 String filePath = "";
                 String directoryPath = "";
-                String registryValueDataRem = "";
+                String registryValueName = "";
                 String onlyExt = "";
                 int pos = -1;
 
@@ -483,13 +483,13 @@ namespace RemoveComponenetsHelper
                             rkeyPath = nodeListRegValues[i].Attributes["path"].Value;
                             // A missing "value" attribute makes this throw, which ends the run
                             // through the generic handler.
-                            registryValueDataRem = nodeListRegValues[i].Attributes["value"].Value;
+                            registryValueName = nodeListRegValues[i].Attributes["value"].Value;
                             log("Registry value path" + rkeyPath);
-                            log("Registry value " + registryValueDataRem);
+                            log("Registry value " + registryValueName);
                             log("Registry part" + rootKey);
 
                             String keyArg = batchArg("HKLM\\" + rootKey + "\\" + rkeyPath);
-                            String valueArg = batchArg(registryValueDataRem);
+                            String valueArg = batchArg(registryValueName);
                             // Permissions are set first on the key and then on key\\value before
                             // reg delete /v removes only that named value. The key itself is left
                             // in place.
@@ -504,11 +504,11 @@ namespace RemoveComponenetsHelper
 
                             log("Addeed: work\\setacl" + arch + " -on \"HKLM\\" + rootKey + "\\" + rkeyPath + "\" -ot reg -actn ace -ace \"n:S-1-5-32-544;p:full;s:y;i:so,sc;m:set;w:dacl\" -rec yes");
 
-                            log("Addeed: work\\setacl" + arch + " -on \"HKLM\\" + rootKey + "\\" + rkeyPath + "\\" + registryValueDataRem + "\" -ot reg -actn setowner -ownr \"n:S-1-5-32-544;s:y\" -rec yes");
+                            log("Addeed: work\\setacl" + arch + " -on \"HKLM\\" + rootKey + "\\" + rkeyPath + "\\" + registryValueName + "\" -ot reg -actn setowner -ownr \"n:S-1-5-32-544;s:y\" -rec yes");
 
-                            log("Addeed: work\\setacl" + arch + " -on \"HKLM\\" + rootKey + "\\" + rkeyPath + "\\" + registryValueDataRem + "\" -ot reg -actn ace -ace \"n:S-1-5-32-544;p:full;s:y;i:so,sc;m:set;w:dacl\" -rec yes");
+                            log("Addeed: work\\setacl" + arch + " -on \"HKLM\\" + rootKey + "\\" + rkeyPath + "\\" + registryValueName + "\" -ot reg -actn ace -ace \"n:S-1-5-32-544;p:full;s:y;i:so,sc;m:set;w:dacl\" -rec yes");
 
-                            log("Addeed: reg delete \"HKLM\\" + rootKey + "\\" + rkeyPath + "\" /v \"" + registryValueDataRem + "\" /f");
+                            log("Addeed: reg delete \"HKLM\\" + rootKey + "\\" + rkeyPath + "\" /v \"" + registryValueName + "\" /f");
 
                         }
                         log("FINISHED: preparing registry keys and values");

@@ -23,7 +23,7 @@ namespace RemoveComponentsHelper2
         private static System.IO.TextWriter logtw = new System.IO.StreamWriter(@"work\RemoveComponenetsLog2.txt");
 
         /// <summary>
-        /// arch is never read in the code shown.
+        /// Not read by this helper.
         /// </summary>
         public static string arch="";
 
@@ -47,13 +47,13 @@ namespace RemoveComponentsHelper2
 
         public static string getFileName(string filePath)
         {
-            string out_ = "";
+            string fileName = "";
             try
             {
-                out_ = filePath.Substring(filePath.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
+                fileName = filePath.Substring(filePath.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
                 // Drops everything from the last dot on; a name with no dot stays whole.
                 // Example: "work\mount\x\*.log" gives "*", "work\mount\x\log*" gives "log*".
-                if (out_.Contains(".")) out_ = out_.Substring(0, out_.Length - (out_.Length - out_.LastIndexOf(".")));
+                if (fileName.Contains(".")) fileName = fileName.Substring(0, fileName.Length - (fileName.Length - fileName.LastIndexOf(".")));
             }
             catch (Exception ex)
             {
@@ -63,7 +63,7 @@ namespace RemoveComponentsHelper2
                 logtw.Close();
                 Environment.Exit(1);
             }
-            return out_;
+            return fileName;
         }
 
 
@@ -140,10 +140,10 @@ namespace RemoveComponentsHelper2
                                 if (filesxml.Contains("*"))
                                 {
                                     logtw.WriteLine("File contains wildcard");
-                                    bool wildcardIsEmpty = false;
+                                    bool wildcardMatchExists = false;
                                     wildcardMethod = -1;
                                     string wildcard = "";
-                                    string fileDirecotry = "";
+                                    string fileDirectory = "";
                                     string fileExtension = "";
                                     string fileName = "";
 
@@ -172,10 +172,10 @@ namespace RemoveComponentsHelper2
                                     // Keeps everything before the last backslash. Example:
                                     // work\mount\Windows\*.log gives work\mount\Windows. A missing
                                     // folder holds no files, so they all count as deleted.
-                                    fileDirecotry = filesxml.Substring(0, filesxml.Length - (filesxml.Length - filesxml.LastIndexOf("\\")));
+                                    fileDirectory = filesxml.Substring(0, filesxml.Length - (filesxml.Length - filesxml.LastIndexOf("\\")));
 
 
-                                    string[] files = Directory.Exists(fileDirecotry) ? Directory.GetFiles(fileDirecotry) : new string[0];
+                                    string[] files = Directory.Exists(fileDirectory) ? Directory.GetFiles(fileDirectory) : new string[0];
                                     logtw.WriteLine("Searching for files matching the given wildcard");
                                     foreach (string t in files)
                                     {
@@ -189,9 +189,7 @@ namespace RemoveComponentsHelper2
 
                                                 if (getFileName(t).ToLower().EndsWith(wildcard.ToLower()))
                                                 {
-                                                    // Despite the name, true means at least one matching
-                                                    // file still exists.
-                                                    wildcardIsEmpty = true;
+                                                    wildcardMatchExists = true;
                                                     logtw.WriteLine("File still exists : " + t);
                                                 }
                                             }
@@ -199,7 +197,7 @@ namespace RemoveComponentsHelper2
                                             {
                                                 if (getFileName(t).ToLower().StartsWith(wildcard.ToLower()))
                                                 {
-                                                    wildcardIsEmpty = true;
+                                                    wildcardMatchExists = true;
                                                     logtw.WriteLine("File still exists: " + t);
                                                 }
 
@@ -208,7 +206,7 @@ namespace RemoveComponentsHelper2
                                         }
 
                                     }
-                                    if (!wildcardIsEmpty)
+                                    if (!wildcardMatchExists)
                                     {
                                         logtw.WriteLine("All files matching the wildcard have been deleted: " + wildcard);
                                     }
@@ -255,19 +253,19 @@ namespace RemoveComponentsHelper2
                                         string toSearch = fileNodes[i].Attributes["string"].Value;
                                         StreamReader file = File.OpenText(@"work\mount\" + fileNodes[i].Attributes["path"].Value);
                                         line = "";
-                                        string out_ = "";
+                                        string keptLines = "";
                                         while ((line = file.ReadLine()) != null)
                                         {
 
 
                                             if (line.Contains(toSearch))
                                             {
-                                                continue; ;
+                                                continue;
                                             }
                                             // All kept lines are rejoined with CRLF, so a file
                                             // with LF endings comes back as CRLF and always ends
                                             // with a line break.
-                                            out_ += line + "\r\n";
+                                            keptLines += line + "\r\n";
                                         }
 
                                         // The reader must be closed before the same file is opened
@@ -277,9 +275,9 @@ namespace RemoveComponentsHelper2
 
                                         // StreamWriter writes UTF-8 without a byte-order mark, so
                                         // a file in another encoding is rewritten in UTF-8.
-                                        TextWriter tw1 = new StreamWriter(@"work\mount\" + fileNodes[i].Attributes["path"].Value);
-                                        tw1.Write(out_);
-                                        tw1.Close();
+                                        TextWriter writer = new StreamWriter(@"work\mount\" + fileNodes[i].Attributes["path"].Value);
+                                        writer.Write(keptLines);
+                                        writer.Close();
                                     }
                                     catch (Exception ex)
                                     {
@@ -308,16 +306,16 @@ namespace RemoveComponentsHelper2
 
                             if (dirPath.Contains("*"))
                             {
-                                bool wildcardIsEmpty = false;
+                                bool wildcardMatchExists = false;
                                 logtw.WriteLine("Directory has a wildcard");
                                 wildcardMethod = -1;
-                                string fileDirecotry = "";
+                                string fileDirectory = "";
                                 string dirName = "";
                                 string wildcard = "";
                                 // Example: work\mount\Program Files\Foo* gives name "Foo*" and
                                 // parent work\mount\Program Files. The match below ignores case.
                                 dirName = dirPath.Substring(dirPath.LastIndexOf("\\") + 1);
-                                fileDirecotry = dirPath.Substring(0, dirPath.Length - (dirPath.Length - dirPath.LastIndexOf("\\")));
+                                fileDirectory = dirPath.Substring(0, dirPath.Length - (dirPath.Length - dirPath.LastIndexOf("\\")));
 
                                 if (dirName.StartsWith("*"))
                                 {
@@ -333,7 +331,7 @@ namespace RemoveComponentsHelper2
 
                                 // A missing parent folder holds no directories, so they all
                                 // count as deleted.
-                                string[] dirs = Directory.Exists(fileDirecotry) ? Directory.GetDirectories(fileDirecotry) : new string[0];
+                                string[] dirs = Directory.Exists(fileDirectory) ? Directory.GetDirectories(fileDirectory) : new string[0];
                                 logtw.WriteLine("Directory wildcard is: " + wildcard);
                                 logtw.WriteLine("Searching directories matching the wildcard");
                                 foreach (string t in dirs)
@@ -343,7 +341,7 @@ namespace RemoveComponentsHelper2
 
                                         if (t.Substring(t.LastIndexOfAny(new char[] { '\\', '/' }) + 1).ToLower().EndsWith(wildcard.ToLower()))
                                         {
-                                            wildcardIsEmpty = true;
+                                            wildcardMatchExists = true;
                                             logtw.WriteLine("Directory still exists: " + t);
                                         }
                                     }
@@ -351,14 +349,14 @@ namespace RemoveComponentsHelper2
                                     {
                                         if (t.Substring(t.LastIndexOfAny(new char[] { '\\', '/' }) + 1).ToLower().StartsWith(wildcard.ToLower()))
                                         {
-                                            wildcardIsEmpty = true;
+                                            wildcardMatchExists = true;
                                             logtw.WriteLine("Directory still exists: " + t);
                                         }
 
 
                                     }
                                 }
-                                if (!wildcardIsEmpty)
+                                if (!wildcardMatchExists)
                                 {
                                     logtw.WriteLine("All directories matching the wildcard have been deleted: " + wildcard);
                                 }
@@ -391,7 +389,7 @@ namespace RemoveComponentsHelper2
                         // Here false means a wildcard key was being checked and nothing matched
                         // yet; true means a match was found. Since it is declared once per
                         // component, a non-wildcard key leaves it unchanged.
-                        bool regIsEmpty = true;
+                        bool regMatchExists = true;
 
                         log("Reading Registry Keys");
                         XmlNodeList regKeyNodeList = doc.SelectNodes("/_7Customizer/Componenet/Registry/Keys/Key");
@@ -430,7 +428,7 @@ namespace RemoveComponentsHelper2
 
                             if (keyRegistryXml.Contains("*"))
                             {
-                                regIsEmpty = false;
+                                regMatchExists = false;
                                 wildcardMethod = -1;
                                 log("Registry contains wildcard");
                                 regKeyName = keyRegistryXml.Substring(keyRegistryXml.LastIndexOf("\\") + 1);
@@ -461,7 +459,7 @@ namespace RemoveComponentsHelper2
 
                                             if (t.EndsWith(regWildcard))
                                             {
-                                                regIsEmpty = true;
+                                                regMatchExists = true;
                                                 // RegistryKey.ToString gives the full key name, such
                                                 // as HKEY_LOCAL_MACHINE\7software\..., so the logged
                                                 // path includes the hive.
@@ -472,7 +470,7 @@ namespace RemoveComponentsHelper2
                                         {
                                             if (t.StartsWith(regWildcard))
                                             {
-                                                regIsEmpty = true;
+                                                regMatchExists = true;
                                                 log("Registry key Still exists: " + currentRegKey + "\\" + t);
                                             }
 
@@ -481,7 +479,7 @@ namespace RemoveComponentsHelper2
                                     }
                                     currentRegKey.Close();
                                 }
-                                if (!regIsEmpty)
+                                if (!regMatchExists)
                                 {
                                     logtw.WriteLine("All registry keys matching the wildcard have been deleted: " + regWildcard);
                                 }
@@ -525,25 +523,25 @@ namespace RemoveComponentsHelper2
                                 regKeyPart = "7software";
                             }
                             keyRegistryXml = regValueNodeList[i].Attributes["path"].Value;
-                            // Despite the variable name, this holds an exact value name with no
-                            // star matching. GetValue returns null when the value is absent.
-                            regWildcard = regValueNodeList[i].Attributes["value"].Value;
+                            // An exact value name, with no star matching. GetValue returns null
+                            // when the value is absent.
+                            string valueName = regValueNodeList[i].Attributes["value"].Value;
 
                             log("Registry value path" + keyRegistryXml);
-                            log("Registry value " + regWildcard);
+                            log("Registry value " + valueName);
                             log("Registry part" + regKeyPart);
 
                             RegistryKey currentRegKey = Registry.LocalMachine.OpenSubKey(regKeyPart + "\\" + keyRegistryXml, true);
 
                             if (currentRegKey != null)
                             {
-                                if (currentRegKey.GetValue(regWildcard) == null)
+                                if (currentRegKey.GetValue(valueName) == null)
                                 {
-                                    log("Registry value deleted: " + keyRegistryXml + "\\" + regWildcard);
+                                    log("Registry value deleted: " + keyRegistryXml + "\\" + valueName);
                                 }
                                 else
                                 {
-                                    log("Registry value still exists: " + keyRegistryXml + "\\" + regWildcard);
+                                    log("Registry value still exists: " + keyRegistryXml + "\\" + valueName);
                                 }
                                 currentRegKey.Close();
                             }
