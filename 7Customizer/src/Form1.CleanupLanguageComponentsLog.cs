@@ -412,12 +412,13 @@ namespace _7Customizer
         private void populateCompTree()
         {
             // Both arrays are sized to the full file list, but only the XML files that load fill
-            // them. Any slots after l stay null.
+            // them. Any slots from compCount on stay null.
             tnodes = new TreeNode[compFiles.Length];
             compIDs = new string[compFiles.Length];
-            // l counts the components added so far. tnodes[l] and compIDs[l] are always written
-            // together, so the same index pairs a tree node with its component id.
-            int l = 0;
+            // compCount is the number of components added so far. tnodes[compCount] and
+            // compIDs[compCount] are always written together, so the same index pairs a tree node
+            // with its component id.
+            int compCount = 0;
             for (int i = 0; i < compFiles.Length; i++)
             {
                 // Entries in compFiles that are not .xml files are skipped.
@@ -449,22 +450,22 @@ namespace _7Customizer
                             // The existing group node is found by matching its text against the
                             // group name among the top-level nodes. index starts at 0, so the
                             // first node is used if no text matches.
-                            for (int p = 0; p < compTree.Nodes.Count; p++)
+                            for (int j = 0; j < compTree.Nodes.Count; j++)
                             {
-                                if (compTree.Nodes[p].Level == 0)
+                                if (compTree.Nodes[j].Level == 0)
                                 {
-                                    if (compTree.Nodes[p].Text == group)
+                                    if (compTree.Nodes[j].Text == group)
                                     {
-                                        index = compTree.Nodes[p].Index;
+                                        index = compTree.Nodes[j].Index;
                                         break;
                                     }
                                 }
                             }
                             parentNode = compTree.Nodes[index];
                             parentNode = parentNode.Nodes.Add(name);
-                            tnodes[l] = parentNode;
-                            compIDs[l] = comp;
-                            l++;
+                            tnodes[compCount] = parentNode;
+                            compIDs[compCount] = comp;
+                            compCount++;
                             // Components marked as required for a stable system are shown in red.
                             if (required)
                                 parentNode.ForeColor = Color.Red;
@@ -476,9 +477,9 @@ namespace _7Customizer
                             compGroups.Add(group);
                             parentNode = compTree.Nodes.Add(group);
                             parentNode = parentNode.Nodes.Add(name);
-                            tnodes[l] = parentNode;
-                            compIDs[l] = comp;
-                            l++;
+                            tnodes[compCount] = parentNode;
+                            compIDs[compCount] = comp;
+                            compCount++;
                             if (required)
                                 parentNode.ForeColor = Color.Red;
                         }

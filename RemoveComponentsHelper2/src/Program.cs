@@ -86,7 +86,7 @@ namespace RemoveComponentsHelper2
                 // fetched.
                 doc.XmlResolver = null;
 
-                string filesxml = "";
+                string filePath = "";
                 string dirPath = "";
                 string itemName = "";
                 // Shared across all files, directories and registry keys: -1 means no leading or
@@ -126,10 +126,10 @@ namespace RemoveComponentsHelper2
                         {
                             // XML paths are relative to the mounted image root, e.g. path
                             // "Windows\x.dll" checks work\mount\Windows\x.dll.
-                            filesxml = @"work\mount\" + fileNodes[i].Attributes["path"].Value;
+                            filePath = @"work\mount\" + fileNodes[i].Attributes["path"].Value;
                             string fileMethod = fileNodes[i].Attributes["method"].Value;
                             logtw.WriteLine("");
-                            logtw.WriteLine("File Path: " + filesxml);
+                            logtw.WriteLine("File Path: " + filePath);
 
 
 
@@ -137,7 +137,7 @@ namespace RemoveComponentsHelper2
                             {
 
                                 #region"Wild card"
-                                if (filesxml.Contains("*"))
+                                if (filePath.Contains("*"))
                                 {
                                     logtw.WriteLine("File contains wildcard");
                                     bool wildcardMatchExists = false;
@@ -148,8 +148,8 @@ namespace RemoveComponentsHelper2
                                     string fileName = "";
 
 
-                                    fileExtension = getExt(filesxml);
-                                    fileName = getFileName(filesxml);
+                                    fileExtension = getExt(filePath);
+                                    fileName = getFileName(filePath);
 
                                     // Only a star at the very start or end of the name part is
                                     // handled. A star anywhere else leaves wildcardMethod at -1
@@ -172,7 +172,7 @@ namespace RemoveComponentsHelper2
                                     // Keeps everything before the last backslash. Example:
                                     // work\mount\Windows\*.log gives work\mount\Windows. A missing
                                     // folder holds no files, so they all count as deleted.
-                                    fileDirectory = filesxml.Substring(0, filesxml.Length - (filesxml.Length - filesxml.LastIndexOf("\\")));
+                                    fileDirectory = filePath.Substring(0, filePath.Length - (filePath.Length - filePath.LastIndexOf("\\")));
 
 
                                     string[] files = Directory.Exists(fileDirectory) ? Directory.GetFiles(fileDirectory) : new string[0];
@@ -218,13 +218,13 @@ namespace RemoveComponentsHelper2
                                 else
                                 {
                                     logtw.WriteLine("File name does not contain wildcard");
-                                    if (File.Exists(filesxml))
+                                    if (File.Exists(filePath))
                                     {
-                                        logtw.WriteLine("File still exists: " + filesxml);
+                                        logtw.WriteLine("File still exists: " + filePath);
                                     }
                                     else
                                     {
-                                        logtw.WriteLine("File has been deleted: " + filesxml);
+                                        logtw.WriteLine("File has been deleted: " + filePath);
                                     }
 
                                 }
@@ -235,7 +235,7 @@ namespace RemoveComponentsHelper2
                             else if (fileMethod.ToLower() == "deleteline")
                             {
                                 // deleteline edits one named file and cannot take a pattern.
-                                if (filesxml.Contains("*"))
+                                if (filePath.Contains("*"))
                                 {
                                     logtw.WriteLine("Error: The file contains a wild card");
                                     continue;
